@@ -166,7 +166,7 @@ namespace BimLibrary.IXVEREN
                 // Both dictionaries hold whole tables, not just this job. ToDictionary throws on a
                 // duplicate section number or on a duplicate plant/designation pair.
                 _sectionDictionary = (from sec in db.tblSections
-                                      select sec).ToDictionary(s => s.SectionNumber, s => s);
+                                      select sec).ToDictionary(s => (int)s.SectionNumber, s => s);
                 _spliceDictionary = (from splice in db.tblStandardFieldSplices
                                      select splice).ToDictionary(s => GetFieldSpliceKey(s.PlantId, s.Designation));
                 _plants = db.tblDivisionDatas.ToList();

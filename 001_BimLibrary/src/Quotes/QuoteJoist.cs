@@ -18,7 +18,7 @@ namespace BimLibrary.Quotes
         /// Every quote value is read from this joist. Only the public constructor sets it, and
         /// QuoteMarkNumber reads and writes through it.
         /// </summary>
-        private Joist _refJoist;
+        private Model.ModelObjects.Joist _refJoist;
         #endregion
 
         internal QuoteJoist() { }
@@ -27,7 +27,7 @@ namespace BimLibrary.Quotes
         /// Results are worked out once, here. Later changes to the joist show in QuoteMarkNumber
         /// but not in the stored results until a new QuoteJoist is made.
         /// </summary>
-        public QuoteJoist(Joist joist)
+        public QuoteJoist(Model.ModelObjects.Joist joist)
         {
             _refJoist = joist;
             Calc();

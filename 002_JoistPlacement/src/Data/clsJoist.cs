@@ -10,6 +10,7 @@ using BimLibrary.Model;
 using BimLibrary.Model.DataTypes;
 using BimLibrary.Model.ModelObjects;
 using BimLibrary.Model.StandardJoistConfigs;
+using Joist = BimLibrary.Model.ModelObjects.Joist;
 using JoistPlacement.Entry;
 using JoistPlacement.Utility;
 using JoistPlacement.ViewModels;

@@ -249,7 +249,7 @@ namespace JoistPlacement.Data
                     {
                         foreach (clsJoist joist in _joists)
                         {
-                            _joist.UpdateJoist(joist.FamInst, _symbolConceptualPanel, _symbolPreconfigured);
+                            _joist.UpdateJoist(joist.FamInst, _symbolConceptualPanel, _symbolPreconfigured, false);
                         }
                         t.Commit();
                         return "";
@@ -312,7 +312,7 @@ namespace JoistPlacement.Data
 
                         try
                         {
-                            string err = _joist.UpdateJoist(fi, _symbolConceptualPanel, _symbolPreconfigured);
+                            string err = _joist.UpdateJoist(fi, _symbolConceptualPanel, _symbolPreconfigured, true);
 
                             if (string.IsNullOrEmpty(err))
                             {

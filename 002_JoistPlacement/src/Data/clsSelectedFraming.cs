@@ -4,6 +4,7 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
 using JoistPlacement.Utility;
+using JoistPlacement.ViewModels;
 
 
 namespace JoistPlacement.Data
@@ -11,8 +12,9 @@ namespace JoistPlacement.Data
     /// <summary>
     /// One row per selected framing member. It holds the member's type, level, mark, straight-line
     /// length and whether it is Jalnera content, plus the lightest load-table joists for its span.
+    /// It is the row type of the Economic pane.
     /// </summary>
-    class clsSelectedFraming
+    public class clsJoistBatch : clsViewModel
     {
         private List<clsEconomicJoist> _eco;
         private clsEconomicJoist _selection;
@@ -23,6 +25,7 @@ namespace JoistPlacement.Data
         private string _mark = string.Empty;
         private List<clsEconomicJoist> _options;
         private string _level = string.Empty;
+        private bool _isChecked;
 
         public string CurrentType => _typeName;
 
@@ -51,9 +54,17 @@ namespace JoistPlacement.Data
 
         public List<clsEconomicJoist> Selection => _options;
 
-        public clsEconomicJoist NewSelection => _selection;
+        /// <summary>
+        /// The lightest option, the first of Selection; null when no table length fits the span.
+        /// </summary>
+        public clsEconomicJoist JoistEconomicSelected => _selection;
 
-        public bool IsChecked { get; set; }
+        public FamilyInstance FamInst => _fi;
+
+        /// <summary>
+        /// Raises PropertyChanged, so Check All and Check None show in the bound check boxes.
+        /// </summary>
+        public bool IsChecked { get => _isChecked; set => SetProperty(ref _isChecked, value); }
 
         public bool IsChanged { get; set; }
 
@@ -91,9 +102,9 @@ namespace JoistPlacement.Data
             {
                 try
                 {
-                    if (NewSelection != null)
+                    if (JoistEconomicSelected != null)
                     {
-                        return NewSelection.DisplayAll;
+                        return JoistEconomicSelected.DisplayAll;
                     }
                 }
                 catch (Exception ex)
@@ -105,7 +116,7 @@ namespace JoistPlacement.Data
             }
         }
 
-        public clsSelectedFraming(FamilyInstance fi, List<clsEconomicJoist> economicJ)
+        public clsJoistBatch(FamilyInstance fi, List<clsEconomicJoist> economicJ)
         {
             _fi = fi;
             _eco = economicJ;
@@ -134,6 +145,7 @@ namespace JoistPlacement.Data
                     .OrderBy(e => e.LbsPlf).ThenBy(e => e.Designation).Take(limit);
 
                 _options = filtered.ToList();
+                _selection = _options.FirstOrDefault();
             }
             catch (Exception ex)
             {
@@ -146,6 +158,7 @@ namespace JoistPlacement.Data
             try
             {
                 _fs = _fi.Document.GetElement(_fi.GetTypeId()) as FamilySymbol;
+                _typeName = _fs.Name;
             }
             catch (Exception ex)
             {

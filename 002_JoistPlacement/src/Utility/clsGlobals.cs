@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using UnitsNet;
+using Level = Autodesk.Revit.DB.Level;
 
 namespace JoistPlacement.Utility
 {
@@ -950,7 +951,7 @@ namespace JoistPlacement.Utility
         /// </summary>
         /// <param name="p">parameter</param>
         /// <param name="s">string value</param>
-        internal static void SetValueParameter(Parameter p, string s)
+        internal static void SetValueParameter(this Parameter p, string s)
         {
             try
             {
@@ -1000,7 +1001,7 @@ namespace JoistPlacement.Utility
         /// </summary>
         /// <param name="p">parameter</param>
         /// <param name="d">Double value</param>
-        internal static void SetValueParameter(Parameter p, double d)
+        internal static void SetValueParameter(this Parameter p, double d)
         {
             try
             {
@@ -1058,7 +1059,7 @@ namespace JoistPlacement.Utility
         /// </summary>
         /// <param name="p">parameter</param>
         /// <param name="i">Integer value</param>
-        internal static void SetValueParameter(Parameter p, int i)
+        internal static void SetValueParameter(this Parameter p, int i)
         {
             try
             {

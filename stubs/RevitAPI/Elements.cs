@@ -1,0 +1,389 @@
+// Stand-in for the Revit API (RevitAPI.dll): the element classes. Every element lives in one
+// Document's store; changes go through Document.Change so a transaction can roll them back.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Autodesk.Revit.DB.Structure;
+using Autodesk.Revit.Exceptions;
+
+namespace Autodesk.Revit.DB
+{
+    public class Element : IDisposable
+    {
+        internal Document Doc;
+        internal int IdValue;
+        internal string Uid;
+        internal string NameValue = "";
+        internal BuiltInCategory? Cat;
+        internal int LevelIdValue = -1;
+        internal int OwnerViewIdValue = -1;
+        internal Location Loc;
+        internal ElementType TypeElem;
+        internal List<Parameter> Params = new List<Parameter>();
+        private bool _pinned;
+
+        public Category Category => Cat == null ? null : Doc.Settings.Categories.get_Item(Cat.Value);
+        public Document Document => Doc;
+        public ElementId Id => new ElementId(IdValue);
+        public ElementId LevelId => new ElementId(LevelIdValue);
+        public Location Location => Valid().Loc;
+        public ParameterSet Parameters => new ParameterSet(AllParameters());
+        public string UniqueId => Uid;
+
+        public bool Pinned
+        {
+            get => _pinned;
+            set { var old = _pinned; Doc.Change(() => _pinned = old); _pinned = value; }
+        }
+
+        /// <summary>An instance or tag is named after its type.</summary>
+        public string Name
+        {
+            get => TypeElem?.Name ?? NameValue;
+            set { var old = NameValue; Doc.Change(() => NameValue = old); NameValue = value; }
+        }
+
+        public AnalyticalModel GetAnalyticalModel() =>
+            Cat == BuiltInCategory.OST_StructuralFraming && Loc is LocationCurve ? new AnalyticalModel(this) : null;
+
+        public ElementId GetTypeId() => TypeElem?.Id ?? ElementId.InvalidElementId;
+        public bool CanHaveTypeAssigned() => TypeElem is FamilySymbol;
+
+        /// <summary>A type of the same category as the current one.</summary>
+        public bool IsValidType(ElementId typeId) =>
+            CanHaveTypeAssigned() && Doc.GetElement(typeId) is FamilySymbol s && s.Cat == TypeElem.Cat;
+
+        /// <summary>Swaps the type; instance parameters of the new family are added with their defaults.</summary>
+        public ElementId ChangeTypeId(ElementId typeId)
+        {
+            if (!IsValidType(typeId)) throw new ArgumentException("The type is not valid for this element.");
+            var oldType = TypeElem;
+            var oldParams = Params;
+            Doc.Change(() => { TypeElem = oldType; Params = oldParams; });
+            TypeElem = (ElementType)Doc.GetElement(typeId);
+            Params = oldParams.ToList();
+            AddMissing(((FamilySymbol)TypeElem).FamilyValue?.InstanceDefs);
+            return Id;
+        }
+
+        /// <summary>A located member gives its location line; a point-placed one a (bare) symbol instance.</summary>
+        public GeometryElement get_Geometry(Options options)
+        {
+            var g = new GeometryElement();
+            if (Location is LocationCurve lc) g.Items.Add(lc.Curve);
+            else if (Location is LocationPoint) g.Items.Add(new GeometryInstance());
+            return g;
+        }
+
+        public IList<Parameter> GetParameters(string name) => AllParameters().Where(p => p.Name == name).ToList();
+        public Parameter LookupParameter(string name) => AllParameters().FirstOrDefault(p => p.Name == name);
+        public Parameter get_Parameter(BuiltInParameter parameterId) => LookupParameter(Parameter.BuiltInName(parameterId));
+
+        public void Dispose() { }
+
+        #region Stand-in internals
+
+        internal IEnumerable<Parameter> AllParameters() => Valid().Params.Concat(Doc.ParameterBindings.For(this)).ToList();
+
+        /// <summary>Reading a deleted element throws, as in Revit.</summary>
+        internal Element Valid()
+        {
+            if (Doc?.GetElement(Id) != this && !(this is AnalyticalModel))
+                throw new InvalidObjectException("The element has been deleted or is not in a document.");
+            return this;
+        }
+
+        internal void AddMissing(IEnumerable<Parameter> templates)
+        {
+            foreach (var t in templates ?? Enumerable.Empty<Parameter>())
+                if (Params.All(p => p.Name != t.Name)) Params.Add(t.CopyFor(this));
+        }
+
+        /// <summary>Adds the parameter or replaces the one of the same name (no undo: for new elements).</summary>
+        internal Parameter Put(Parameter p)
+        {
+            Params.RemoveAll(x => x.Name == p.Name);
+            p.Owner = this;
+            Params.Add(p);
+            return p;
+        }
+
+        /// <summary>A copy for another (or the same) document; not yet in its store.</summary>
+        internal virtual Element CloneFor(Document doc)
+        {
+            var c = (Element)MemberwiseClone();
+            c.Doc = doc;
+            c.IdValue = 0;
+            c.Uid = null;
+            c.Params = Params.Select(p => p.CopyFor(c)).ToList();
+            c.Loc = Loc?.CopyFor(c);
+            return c;
+        }
+
+        #endregion
+    }
+
+    public class ElementType : Element
+    {
+        public virtual string FamilyName => "";
+
+        /// <summary>A copy with the same parameter values under a new name, unique among its kind.</summary>
+        public ElementType Duplicate(string name)
+        {
+            if (Doc.Elements.OfType<ElementType>().Any(t => t.GetType() == GetType() && t.Cat == Cat && t.FamilyName == FamilyName && t.Name == name))
+                throw new ArgumentException($"The name '{name}' is already in use.");
+            var copy = (ElementType)CloneFor(Doc);
+            copy.NameValue = name;
+            Doc.Add(copy);
+            foreach (var p in Doc.ParameterBindings.For(this).Where(p => p.HasValue))
+                copy.LookupParameter(p.Name).Value = p.Value;
+            return copy;
+        }
+
+        public bool IsValidDefaultFamilyType(ElementId familyCategoryId) =>
+            this is FamilySymbol && Cat != null && (int)Cat == familyCategoryId.IntegerValue;
+    }
+
+    public class FamilySymbol : ElementType
+    {
+        internal Family FamilyValue;
+        internal bool Active;
+
+        public Family Family => FamilyValue;
+        public override string FamilyName => FamilyValue?.Name ?? "";
+        /// <summary>Active once activated or once an instance of it exists.</summary>
+        public bool IsActive => Active || Doc.Elements.Any(e => e.TypeElem == this);
+        public void Activate()
+        {
+            if (Active) return;
+            Doc.Change(() => Active = false);
+            Active = true;
+        }
+
+        internal override Element CloneFor(Document doc)
+        {
+            var c = (FamilySymbol)base.CloneFor(doc);
+            c.Active = false;
+            return c;
+        }
+    }
+
+    public class FamilyInstance : Element
+    {
+        public FamilySymbol Symbol => (FamilySymbol)TypeElem;
+    }
+
+    /// <summary>A loaded family: its category, and the parameters its types and instances get.</summary>
+    public class Family : Element
+    {
+        internal List<Parameter> InstanceDefs = new List<Parameter>();
+        internal List<Parameter> TypeDefs = new List<Parameter>();
+
+        public ISet<ElementId> GetFamilySymbolIds() =>
+            new HashSet<ElementId>(Doc.Elements.OfType<FamilySymbol>().Where(s => s.FamilyValue == this).Select(s => s.Id));
+    }
+
+    public class HostObjAttributes : ElementType
+    {
+        internal CompoundStructure Structure;
+
+        /// <summary>A copy: changes reach the type only through SetCompoundStructure.</summary>
+        public CompoundStructure GetCompoundStructure() => Structure?.Copy();
+        public void SetCompoundStructure(CompoundStructure structure)
+        {
+            var old = Structure;
+            Doc.Change(() => Structure = old);
+            Structure = structure.Copy();
+        }
+
+        internal override Element CloneFor(Document doc)
+        {
+            var c = (HostObjAttributes)base.CloneFor(doc);
+            c.Structure = Structure?.Copy();
+            return c;
+        }
+    }
+
+    public class FloorType : HostObjAttributes
+    {
+        internal bool Foundation;
+        public bool IsFoundationSlab => Foundation;
+    }
+
+    public class CompoundStructure
+    {
+        internal List<CompoundStructureLayer> Layers = new List<CompoundStructureLayer>();
+
+        public int LayerCount => Layers.Count;
+        public IList<CompoundStructureLayer> GetLayers() => Layers.Select(l => l.Copy()).ToList();
+        /// <summary>Layers are numbered by position (LayerId 0 is the first).</summary>
+        public void SetLayers(IList<CompoundStructureLayer> layers) =>
+            Layers = layers.Select((l, i) => { var c = l.Copy(); c.LayerId = i; return c; }).ToList();
+
+        internal CompoundStructure Copy() => new CompoundStructure { Layers = GetLayers().ToList() };
+    }
+
+    public class CompoundStructureLayer
+    {
+        public CompoundStructureLayer() { }
+        public CompoundStructureLayer(double width, MaterialFunctionAssignment function, ElementId materialId)
+        {
+            Width = width;
+            Function = function;
+            MaterialId = materialId;
+        }
+        public double Width { get; set; }
+        public MaterialFunctionAssignment Function { get; set; }
+        public ElementId MaterialId { get; set; } = ElementId.InvalidElementId;
+        public ElementId DeckProfileId { get; set; } = ElementId.InvalidElementId;
+        public StructDeckEmbeddingType DeckEmbeddingType { get; set; }
+        public int LayerId { get; internal set; }
+        internal CompoundStructureLayer Copy() => (CompoundStructureLayer)MemberwiseClone();
+    }
+
+    public class Level : Element
+    {
+        internal double ElevationValue;
+        public double Elevation => ElevationValue;
+    }
+
+    public class Wall : Element { }
+    public class ProjectInfo : Element { }
+
+    /// <summary>A view; its graphics are not drawn, the settings are only recorded.</summary>
+    public class View : Element
+    {
+        internal ViewType Kind;
+        internal int ScaleValue = 96;
+        internal bool Template;
+        internal int GenLevelId = -1;
+        internal Dictionary<BuiltInCategory, bool> Visibility = new Dictionary<BuiltInCategory, bool>();
+        internal HashSet<ElementId> Hidden = new HashSet<ElementId>();
+        internal Dictionary<ElementId, OverrideGraphicSettings> FilterOverrides = new Dictionary<ElementId, OverrideGraphicSettings>();
+
+        public DisplayStyle DisplayStyle { get; set; }
+        public ViewDetailLevel DetailLevel { get; set; }
+        public bool AreAnalyticalModelCategoriesHidden { get; set; }
+        public ViewType ViewType => Kind;
+        public bool IsTemplate => Template;
+        public int Scale => ScaleValue;
+        public string ViewName => Name;
+
+        public void HideElements(ICollection<ElementId> elementIdSet) => Hidden.UnionWith(elementIdSet);
+        public void UnhideElements(ICollection<ElementId> elementIdSet) => Hidden.ExceptWith(elementIdSet);
+        public void SetFilterOverrides(ElementId filterElementId, OverrideGraphicSettings settings) => FilterOverrides[filterElementId] = settings;
+        public void SetVisibility(Category category, bool show) => Visibility[category.Bic] = show;
+
+        internal override Element CloneFor(Document doc)
+        {
+            var c = (View)base.CloneFor(doc);
+            c.Visibility = new Dictionary<BuiltInCategory, bool>(Visibility);
+            c.Hidden = new HashSet<ElementId>(Hidden);
+            c.FilterOverrides = new Dictionary<ElementId, OverrideGraphicSettings>(FilterOverrides);
+            return c;
+        }
+    }
+
+    public class View3D : View
+    {
+        public static View3D CreateIsometric(Document document, ElementId viewFamilyTypeId)
+        {
+            if (!(document.GetElement(viewFamilyTypeId) is ViewFamilyType t) || t.ViewFamily != ViewFamily.ThreeDimensional)
+                throw new ArgumentException("The view family type is not a 3D view type.");
+            var n = document.Elements.OfType<View3D>().Count() + 1;
+            return document.Add(new View3D { Kind = ViewType.ThreeD, NameValue = $"{t.Name} {n}" });
+        }
+    }
+
+    public class ViewSchedule : View { }
+
+    public class ViewFamilyType : ElementType
+    {
+        internal ViewFamily FamilyKind;
+        public ViewFamily ViewFamily => FamilyKind;
+    }
+
+    public class ParameterFilterElement : Element
+    {
+        internal List<ElementId> CategoryIds = new List<ElementId>();
+        internal List<FilterRule> Rules = new List<FilterRule>();
+
+        public static ParameterFilterElement Create(Document document, string name, ICollection<ElementId> categories) =>
+            document.Add(new ParameterFilterElement { NameValue = name, CategoryIds = categories.ToList() });
+
+        public void ClearRules() => SetRules(new List<FilterRule>());
+        public void SetCategories(ICollection<ElementId> categories)
+        {
+            var old = CategoryIds;
+            Doc.Change(() => CategoryIds = old);
+            CategoryIds = categories.ToList();
+        }
+        public void SetRules(IList<FilterRule> rules)
+        {
+            var old = Rules;
+            Doc.Change(() => Rules = old);
+            Rules = rules.ToList();
+        }
+    }
+
+    public class FillPatternElement : Element { }
+
+    public class IndependentTag : Element
+    {
+        internal int TaggedId;
+        private XYZ _head;
+
+        public ElementId TaggedLocalElementId => new ElementId(TaggedId);
+        public XYZ TagHeadPosition
+        {
+            get => _head;
+            set { var old = _head; Doc.Change(() => _head = old); _head = value; }
+        }
+    }
+
+    public class CurveElement : Element
+    {
+        internal Curve CurveValue;
+        public Curve GeometryCurve => CurveValue.For(Id);
+    }
+
+    public class DetailCurve : CurveElement { }
+
+    public class Dimension : Element
+    {
+        internal Line Line;
+        internal List<Reference> References;
+    }
+
+    /// <summary>A recorded rule: view filters are not applied by the stand-in.</summary>
+    public class FilterRule
+    {
+        internal FilterRule(string kind, ElementId parameter, string value, bool caseSensitive) =>
+            Text = $"{kind}({parameter}, \"{value}\", caseSensitive: {caseSensitive})";
+        internal string Text { get; }
+    }
+
+    public static class ParameterFilterRuleFactory
+    {
+        public static FilterRule CreateBeginsWithRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule("BeginsWith", parameter, value, caseSensitive);
+        public static FilterRule CreateContainsRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule("Contains", parameter, value, caseSensitive);
+        public static FilterRule CreateNotBeginsWithRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule("NotBeginsWith", parameter, value, caseSensitive);
+        public static FilterRule CreateNotContainsRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule("NotContains", parameter, value, caseSensitive);
+    }
+
+    public class OverrideGraphicSettings
+    {
+        internal Color FillColor, LineColor;
+        internal ElementId FillPatternId;
+
+        public OverrideGraphicSettings SetProjectionFillColor(Color color) { FillColor = color; return this; }
+        public OverrideGraphicSettings SetProjectionFillPatternId(ElementId fillPatternId) { FillPatternId = fillPatternId; return this; }
+        public OverrideGraphicSettings SetProjectionLineColor(Color color) { LineColor = color; return this; }
+    }
+
+    /// <summary>Draw order is not modelled.</summary>
+    public static class DetailElementOrderUtils
+    {
+        public static void BringToFront(Document document, View view, ElementId detailId) { }
+    }
+}

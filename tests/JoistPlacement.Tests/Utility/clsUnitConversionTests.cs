@@ -1,0 +1,56 @@
+using System;
+using JoistPlacement.Utility;
+using Xunit;
+
+namespace JoistPlacement.Tests.Utility
+{
+    /// <summary>
+    /// The feet-inch rules that the forms, the config values and the joist ends rely on.
+    /// </summary>
+    public class clsUnitConversionTests
+    {
+        [Theory]
+        [InlineData("0' - 2.5\"", "0' - 2.5\"")]      // display text stays as it is
+        [InlineData("6\"", "0' - 6\"")]              // inches only
+        [InlineData("18", "1' - 6\"")]               // a bare number is inches
+        [InlineData("- 6\"", "-0' - 6\"")]           // a leading minus
+        [InlineData("- 0' - 6\"", "-0' - 6\"")]      // form_Joist's "- " before display text
+        [InlineData("1' - 6 1/2\"", "1' - 6.5\"")]   // a fraction
+        [InlineData("11.9999\"", "1' - 0\"")]        // rounding carries into the feet
+        [InlineData("- 0\"", "0' - 0\"")]            // no negative zero
+        public void DisplayFormat_WritesFeetInchText(string text, string expected)
+        {
+            Assert.Equal(expected, clsUnitConversion.DisplayFormat(text));
+            Assert.Equal(expected, clsUnitConversion.RewriteImperialString(text));
+        }
+
+        [Theory]
+        [InlineData("1' - 6\"", 18)]
+        [InlineData("0' - 2.5\"", 2.5)]
+        [InlineData("30", 30)]
+        [InlineData("-1' - 6\"", -18)]   // the minus negates feet and inches together
+        [InlineData("2'", 24)]
+        public void Lengths_ReadAsInchesAndFeet(string text, double inches)
+        {
+            Assert.Equal(inches, clsUnitConversion.StringToInches(text), 9);
+            Assert.Equal(inches / 12, clsUnitConversion.CalculateDoubleLength(text), 9);
+        }
+
+        [Theory]
+        [InlineData(null)]
+        [InlineData("")]
+        [InlineData("-")]
+        [InlineData("abc")]
+        [InlineData("1' - x\"")]
+        [InlineData("6\" 1'")]
+        [InlineData("2,5\"")]
+        [InlineData("1/0\"")]
+        public void BadText_Throws(string text)
+        {
+            Assert.Throws<FormatException>(() => clsUnitConversion.DisplayFormat(text));
+            Assert.Throws<FormatException>(() => clsUnitConversion.RewriteImperialString(text));
+            Assert.Throws<FormatException>(() => clsUnitConversion.CalculateDoubleLength(text));
+            Assert.Throws<FormatException>(() => clsUnitConversion.StringToInches(text));
+        }
+    }
+}
