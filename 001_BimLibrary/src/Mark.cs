@@ -132,8 +132,8 @@ namespace BimLibrary
 
         /// <summary>
         /// The chord's break points (where one part meets the next) strictly between startX and
-        /// endX, ordered by X. With includeEnds, the chord points at startX and endX open and close
-        /// the list.
+        /// endX, ordered by X. With includeEnds, the chord points at startX and endX (on the end parts
+        /// carried on, if need be) open and close the list; the chord must then have parts.
         /// </summary>
         public IEnumerable<Point2d> GetChordRidgePoints(Chord chord, double startX, double endX, bool includeEnds)
         {
