@@ -282,55 +282,8 @@ namespace JoistPlacement.Entry
 						return Result.Cancelled;
 					}
 
-					deck.DeckSelection = frm.ViewModelDeck.DeckType;
-					if (frm.RadioButtonDradavan.IsChecked.Value)
-					{
-						deck.Kind = "Dradavan";
-					}
-					else
-					{
-						deck.Kind = "Jalnera";
-					}
-	                // Stores the deck kind in the config before the profile name lookup below.
-	                AppMain.Settings.CfgFile.IsDradavan = frm.RadioButtonDradavan.IsChecked.Value;
-
-					var profileRevitName = AppMain.Settings.CfgFile.GetDeckProfileRevitName(deck.ProfileType);
-
-					var profileSymbol = GetProfileSymbol(profileRevitName, deck.DeckType);
-					if (profileSymbol == null)
-					{
-						// _msg is set by GetProfileSymbol only when the family cannot be found or
-						// loaded. A failure while creating the type leaves it unchanged.
-						message = _msg;
-						return Result.Failed;
-					}
-					if (frm.CheckBoxApplyToFloor.IsChecked.Value)
-					{
-						// An existing floor type takes precedence. A new one is created only with
-						// a positive thickness and a non-empty name. Otherwise nothing is applied
-						// and the command still succeeds.
-						if (frm.FloorType != null)
-						{
-							deck.AddDeckProfile(frm.FloorType, profileSymbol, false);
-						}
-						else if (frm.FloorTypeThickness > 0 && !string.IsNullOrEmpty(frm.FloorTypeName))
-						{
-							var fType = deck.CreateFloorType(frm.FloorTypeName, frm.FloorTypeThickness);
-							if (fType != null) deck.AddDeckProfile(fType, profileSymbol, true);
-						}
-					}
-					else
-					{
-						// The success dialog appears only when the profile is not applied to a
-						// floor type.
-						using (var dialog = new TaskDialog("Success"))
-						{
-							dialog.TitleAutoPrefix = false;
-							dialog.MainInstruction = "Loaded Profile into Model";
-							dialog.MainContent = $"'{profileSymbol.Family.Name}: {profileSymbol.Name}'";
-							dialog.Show();
-						}
-					}
+					return ApplyDeck(frm.ViewModelDeck, frm.RadioButtonDradavan.IsChecked.Value, frm.CheckBoxApplyToFloor.IsChecked.Value,
+						frm.FloorType, frm.FloorTypeThickness, frm.FloorTypeName, ref message);
 				}
 			}
 			catch (Exception ex)
@@ -338,6 +291,65 @@ namespace JoistPlacement.Entry
 				Logger.WriteLine(clsGlobals.GetCurrentMethod(), ex);
 				message = ex.Message;
 				return Result.Failed;
+			}
+		}
+
+		/// <summary>
+		/// What the command does with the choices made in the deck window once it closes with OK. It
+		/// is apart from Execute so that it runs without the window, which needs WPF.
+		/// </summary>
+		internal Result ApplyDeck(ViewModels.clsViewModelDeckConfig viewModelDeck, bool isDradavan, bool applyToFloor,
+			FloorType floorType, double floorTypeThickness, string floorTypeName, ref string message)
+		{
+			var deck = viewModelDeck.FenvenorDeck;
+			deck.DeckSelection = viewModelDeck.DeckType;
+			if (isDradavan)
+			{
+				deck.Kind = "Dradavan";
+			}
+			else
+			{
+				deck.Kind = "Jalnera";
+			}
+			// Stores the deck kind in the config before the profile name lookup below.
+			AppMain.Settings.CfgFile.IsDradavan = isDradavan;
+
+			var profileRevitName = AppMain.Settings.CfgFile.GetDeckProfileRevitName(deck.ProfileType);
+
+			var profileSymbol = GetProfileSymbol(profileRevitName, deck.DeckType);
+			if (profileSymbol == null)
+			{
+				// _msg is set by GetProfileSymbol only when the family cannot be found or
+				// loaded. A failure while creating the type leaves it unchanged.
+				message = _msg;
+				return Result.Failed;
+			}
+			if (applyToFloor)
+			{
+				// An existing floor type takes precedence. A new one is created only with
+				// a positive thickness and a non-empty name. Otherwise nothing is applied
+				// and the command still succeeds.
+				if (floorType != null)
+				{
+					deck.AddDeckProfile(floorType, profileSymbol, false);
+				}
+				else if (floorTypeThickness > 0 && !string.IsNullOrEmpty(floorTypeName))
+				{
+					var fType = deck.CreateFloorType(floorTypeName, floorTypeThickness);
+					if (fType != null) deck.AddDeckProfile(fType, profileSymbol, true);
+				}
+			}
+			else
+			{
+				// The success dialog appears only when the profile is not applied to a
+				// floor type.
+				using (var dialog = new TaskDialog("Success"))
+				{
+					dialog.TitleAutoPrefix = false;
+					dialog.MainInstruction = "Loaded Profile into Model";
+					dialog.MainContent = $"'{profileSymbol.Family.Name}: {profileSymbol.Name}'";
+					dialog.Show();
+				}
 			}
 			return Result.Succeeded;
 		}
@@ -472,7 +484,9 @@ namespace JoistPlacement.Entry
 
 				AppMain.Settings = new clsSettings(commandData);
 				GetPreviousUsageConfiguration();
-				_joistManager = new clsJoistManager(new List<clsJoist>());
+				// The selected Jalnera joists are the ones the dialog offers to update.
+				_joistManager = new clsJoistManager(AppMain.Settings.JoistsSelected.Select(fi => new clsJoist(fi))
+					.Where(j => j.JoistKind == "Yes").ToList());
 				message = _joistManager.ShowForm();
 				// ShowForm returns an empty string on success. Any text is reported as the failure
 				// message.
@@ -565,15 +579,7 @@ namespace JoistPlacement.Entry
 						return Result.Succeeded;
 					}
 
-					_bimLibrary = new clsBimLibrary(Path.GetFileName(AppMain.Settings.ActiveDoc.PathName), "", Guid.NewGuid());
-					// Job info is added before the element passes, and the report is saved last.
-					_bimLibrary.AddJoistInfo(jobForm.info);
-					_bimLibrary.ProcessJoists();
-					_bimLibrary.ProcessBeams();
-					_bimLibrary.ProcessDecks();
-					_bimLibrary.ProcessColumns();
-					_bimLibrary.ProcessWalls();
-					_bimLibrary.SaveReport(false, fd.FileName);
+					SaveQuoteReport(jobForm.info, fd.FileName);
 				}
 
 				var obj = new
@@ -591,6 +597,24 @@ namespace JoistPlacement.Entry
 
 			// Any exception after the version check ends here with no message.
 			return Result.Failed;
+		}
+
+		/// <summary>
+		/// What the command does once both dialogs have closed with OK: the report of the active
+		/// document, with the job information entered, written to the path chosen. It is apart from
+		/// Execute so that it runs without WinJobInfo, which needs WPF.
+		/// </summary>
+		internal void SaveQuoteReport(clsJobInfo info, string path)
+		{
+			_bimLibrary = new clsBimLibrary(Path.GetFileName(AppMain.Settings.ActiveDoc.PathName), "", Guid.NewGuid());
+			// Job info is added before the element passes, and the report is saved last.
+			_bimLibrary.AddJoistInfo(info);
+			_bimLibrary.ProcessJoists();
+			_bimLibrary.ProcessBeams();
+			_bimLibrary.ProcessDecks();
+			_bimLibrary.ProcessColumns();
+			_bimLibrary.ProcessWalls();
+			_bimLibrary.SaveReport(false, path);
 		}
 
 		public bool IsCommandAvailable(UIApplication applicationData, CategorySet selectedCategories)

@@ -2,17 +2,19 @@
 // assembly it names and calls the external application's OnStartup, opens a model file, presses a
 // ribbon button once its availability class allows it, and prints the command's result and the
 // model's Jalnera joists. What the command asks (task dialogs, placements) is answered on
-// standard input through the Revit API stand-in.
+// standard input through the Revit API stand-in; a WinForms dialog it opens is filled from --fill.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
+using Application = Autodesk.Revit.ApplicationServices.Application;
 
 namespace RevitHost
 {
@@ -20,13 +22,16 @@ namespace RevitHost
     {
         /// <summary>
         /// RevitHost.exe &lt;model.rvt&gt; &lt;button name or text&gt; [--select all-joists | id,id,...]
-        /// Exits with 0 when the command succeeded.
+        /// [--fill "Control=value;...;Button"]. Exits with 0 when the command succeeded.
         /// </summary>
+        [STAThread]
         private static int Main(string[] args)
         {
-            if (args.Length != 2 && !(args.Length == 4 && args[2] == "--select"))
+            var options = new Dictionary<string, string>();
+            for (var i = 2; i + 1 < args.Length; i += 2) options[args[i]] = args[i + 1];
+            if (args.Length < 2 || args.Length % 2 != 0 || options.Keys.Except(new[] { "--select", "--fill" }).Any())
             {
-                Console.Error.WriteLine("Usage: RevitHost.exe <model.rvt> <button> [--select all-joists | id,id,...]");
+                Console.Error.WriteLine("Usage: RevitHost.exe <model.rvt> <button> [--select all-joists | id,id,...] [--fill \"Control=value;...;Button\"]");
                 return 2;
             }
             var app = new Application();
@@ -35,10 +40,11 @@ namespace RevitHost
 
             var uiApp = new UIApplication(app);
             var uiDoc = uiApp.OpenAndActivateDocument(args[0]);
-            if (args.Length == 4)
-                uiDoc.Selection.SetElementIds(args[3] == "all-joists"
+            if (options.TryGetValue("--select", out var select))
+                uiDoc.Selection.SetElementIds(select == "all-joists"
                     ? JalneraJoists(uiDoc.Document).Select(j => j.Id).ToList()
-                    : args[3].Split(',').Select(id => new ElementId(int.Parse(id))).ToList());
+                    : select.Split(',').Select(id => new ElementId(int.Parse(id))).ToList());
+            if (options.TryGetValue("--fill", out var fill)) FillDialog(fill);
 
             var button = ribbon.GetRibbonPanels().SelectMany(p => p.GetItems()).FirstOrDefault(b => b.Name == args[1] || b.Text == args[1]);
             if (button == null)
@@ -115,6 +121,66 @@ namespace RevitHost
             return result;
         }
 
+        /// <summary>
+        /// Plays the user at the first WinForms dialog the command opens, once the dialog is idle:
+        /// each "Name=value" sets the control of that name (a text box's text, a combo box's item by
+        /// its shown text, a check box or radio button by true/false), a bare "Name" clicks it, and
+        /// with no click the dialog's AcceptButton is pressed. A dialog still open after that has
+        /// refused the entry (its checks say why): it is closed, as the user would. Any other form
+        /// that opens meanwhile is shown by its title and closed.
+        /// </summary>
+        private static void FillDialog(string fill)
+        {
+            Form dialog = null;
+            var seen = new HashSet<Form>();
+            System.Windows.Forms.Application.Idle += (sender, e) =>
+            {
+                var open = System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList();
+                var fresh = open.Where(seen.Add).ToList();
+                if (dialog == null && fresh.Any())
+                {
+                    dialog = fresh[0];
+                    Console.WriteLine($"Filling '{dialog.Text}': {fill}");
+                    var entries = fill.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(f => f.Split(new[] { '=' }, 2)).ToList();
+                    try
+                    {
+                        foreach (var entry in entries)
+                        {
+                            var control = dialog.Controls.Find(entry[0].Trim(), true).FirstOrDefault() ?? throw new ArgumentException($"No control '{entry[0]}'.");
+                            if (entry.Length == 1) Click(control);
+                            else if (control is ComboBox combo) combo.SelectedIndex = combo.FindStringExact(entry[1]) is var i && i >= 0 ? i : throw new ArgumentException($"'{entry[1]}' is not an item of {combo.Name}.");
+                            else if (control is CheckBox check) check.Checked = bool.Parse(entry[1]);
+                            else if (control is RadioButton radio) radio.Checked = bool.Parse(entry[1]);
+                            else control.Text = entry[1];
+                        }
+                        if (entries.All(entry => entry.Length > 1)) Click((Control)dialog.AcceptButton ?? throw new ArgumentException("The dialog has no AcceptButton: name the button to click."));
+                    }
+                    catch (Exception ex)
+                    {
+                        // Mostly what the dialog's own handlers throw; the dialog stays open.
+                        Console.WriteLine($"Filling stopped: {ex.GetType().Name}: {ex.Message}");
+                    }
+                    return;
+                }
+                foreach (var form in fresh)
+                {
+                    Console.WriteLine($"A window opened: '{form.Text}'; closing it.");
+                    form.Close();
+                }
+                if (!fresh.Any() && open.Count == 1 && open[0] == dialog)
+                {
+                    Console.WriteLine($"'{dialog.Text}' is still open: closing it.");
+                    dialog.Close();
+                }
+            };
+        }
+
+        private static void Click(Control button)
+        {
+            Console.WriteLine($"Clicking '{button.Text}'");
+            ((IButtonControl)button).PerformClick();
+        }
+
         private static IEnumerable<FamilyInstance> JalneraJoists(Document doc) =>
             new FilteredElementCollector(doc).OfCategory(BuiltInCategory.OST_StructuralFraming).OfClass(typeof(FamilyInstance))
                 .Cast<FamilyInstance>().Where(j => j.Symbol.FamilyName.ToLower().Contains("jalnera"));
@@ -132,6 +198,11 @@ namespace RevitHost
                 Console.WriteLine($"  {joist.Id,4}  {joist.Symbol.FamilyName}: {joist.Symbol.Name,-9} " +
                                   $"{joist.LookupParameter("Length")?.AsValueString(),-9} JalneraMark={joist.LookupParameter("JalneraMark")?.AsString() ?? "(none)",-6} " +
                                   $"tags: {(joistTags.Any() ? string.Join(", ", joistTags) : "none")}");
+                // What the insert command writes, for the joists whose family has its parameters.
+                if (joist.LookupParameter("JoistProfile")?.AsString() is string profile && profile.Length > 0)
+                    Console.WriteLine("        " + string.Join("  ", new[] { "JoistType", "JoistProfile", "Depth", "End1 Seat Depth", "End2 Seat Depth",
+                        "Start Level Offset", "End Level Offset", "End1 BCX", "E1_Bolted", "Cross-Section Rotation" }
+                        .Select(n => $"{n}={joist.LookupParameter(n)?.AsValueString() ?? "(none)"}")));
             }
         }
     }

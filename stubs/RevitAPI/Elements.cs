@@ -66,12 +66,12 @@ namespace Autodesk.Revit.DB
             return Id;
         }
 
-        /// <summary>A located member gives its location line; a point-placed one a (bare) symbol instance.</summary>
+        /// <summary>A located member gives its location line; a point-placed one its symbol instance.</summary>
         public GeometryElement get_Geometry(Options options)
         {
             var g = new GeometryElement();
             if (Location is LocationCurve lc) g.Items.Add(lc.Curve);
-            else if (Location is LocationPoint) g.Items.Add(new GeometryInstance());
+            else if (Location is LocationPoint) g.Items.Add(new GeometryInstance(this));
             return g;
         }
 
@@ -178,6 +178,8 @@ namespace Autodesk.Revit.DB
     {
         internal List<Parameter> InstanceDefs = new List<Parameter>();
         internal List<Parameter> TypeDefs = new List<Parameter>();
+        /// <summary>The family's own lines (its symbol geometry).</summary>
+        internal List<Curve> Geometry = new List<Curve>();
 
         public ISet<ElementId> GetFamilySymbolIds() =>
             new HashSet<ElementId>(Doc.Elements.OfType<FamilySymbol>().Where(s => s.FamilyValue == this).Select(s => s.Id));

@@ -62,10 +62,19 @@ namespace Autodesk.Revit.DB
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    /// <summary>The symbol's own geometry is not modelled: it is empty.</summary>
+    /// <summary>A point-placed instance's symbol: the lines of its family file, in the family's own coordinates.</summary>
     public class GeometryInstance : GeometryObject
     {
-        public GeometryElement GetSymbolGeometry() => new GeometryElement();
+        private readonly Element _instance;
+        internal GeometryInstance(Element instance) { _instance = instance; }
+
+        /// <summary>In file order; each line's reference is to the instance.</summary>
+        public GeometryElement GetSymbolGeometry()
+        {
+            var g = new GeometryElement();
+            g.Items.AddRange((_instance.TypeElem as FamilySymbol)?.FamilyValue?.Geometry.Select(c => c.For(_instance.Id)) ?? Enumerable.Empty<Curve>());
+            return g;
+        }
     }
 
     public class Options

@@ -17,10 +17,12 @@
 //   family [id] "Name" category=<BuiltInCategory, OST_ optional>
 //   instparam "Name" <Type> [value]                instance parameter of the family, with its default
 //   typeparam "Name" <Type> [value]                type parameter every type of the family gets
+//   line <line>                                    a line of the family's own geometry, in its own coordinates
 //   symbol [id] "Name"                             a type of the family above
 //   floortype [id] "Name" [foundation]
 //   layer <MaterialFunctionAssignment> <width> [material=<id>] [profile=<id>]   next layer of the floor type above
 //   wall [id] "Name" line=<line> [level=<id>]
+//   floor [id] type=<floortype id> [level=<id>]
 //   instance [id] symbol=<id> [level=<id>] [line=<line> | point=<point>] [view=<id>]   (view= makes it view-owned)
 //   tag [id] type=<id> element=<id> view=<id> [at=<point>]
 //   param "Name" <Type> [value]                    sets (or adds) a parameter of the element above
@@ -34,7 +36,7 @@
 // Start/End Level Offset, z Justification, z Offset Value, Cross-Section Rotation and a computed
 // Length; floor types a computed Default Thickness (the sum of their layers).
 //
-// A family file holds only family, instparam, typeparam, symbol and param lines; the family is
+// A family file holds only family, instparam, typeparam, line, symbol and param lines; the family is
 // named after the file. A model file opened from disk has that path as PathName, except a
 // template (.rte), which opens as a new, unsaved project (empty PathName).
 using System;
@@ -100,7 +102,7 @@ namespace Autodesk.Revit.DB
                     T Ref<T>(string key) where T : Element => doc.GetElement(new ElementId(int.Parse(Opt(key)))) as T ?? throw new FormatException($"'{key}=' names no {typeof(T).Name}.");
                     int RefId<T>(string key) where T : Element => opt.ContainsKey(key) ? Ref<T>(key).IdValue : -1;
                     T Add<T>(T e) where T : Element { e.IdValue = id; e.NameValue = name; return doc.Add(e); }
-                    if (familyFile && !new[] { "family", "instparam", "typeparam", "symbol", "param" }.Contains(keyword))
+                    if (familyFile && !new[] { "family", "instparam", "typeparam", "line", "symbol", "param" }.Contains(keyword))
                         throw new FormatException($"'{keyword}' is not allowed in a family file.");
                     switch (keyword)
                     {
@@ -139,6 +141,9 @@ namespace Autodesk.Revit.DB
                             foreach (var e in doc.Elements.Where(e => keyword == "instparam" ? e.TypeElem is FamilySymbol s && s.FamilyValue == family : (e as FamilySymbol)?.FamilyValue == family))
                                 e.AddMissing(new[] { def });
                             break;
+                        case "line":
+                            Family().Geometry.Add(LineOf(t[k].Text));
+                            break;
                         case "symbol":
                             var symbol = new FamilySymbol { FamilyValue = Family(), Cat = family.Cat };
                             symbol.AddMissing(family.TypeDefs);
@@ -160,6 +165,9 @@ namespace Autodesk.Revit.DB
                             var wall = new Wall { Cat = BuiltInCategory.OST_Walls, LevelIdValue = RefId<Level>("level"), Loc = new LocationCurve(LineOf(Opt("line"))) };
                             wall.AddMissing(new[] { new Parameter("Comments", ParameterType.Text) });
                             current = Add(wall);
+                            break;
+                        case "floor":
+                            current = Add(new Element { Cat = BuiltInCategory.OST_Floors, TypeElem = Ref<FloorType>("type"), LevelIdValue = RefId<Level>("level") });
                             break;
                         case "instance":
                             Location loc = opt.ContainsKey("line") ? new LocationCurve(LineOf(Opt("line"))) : opt.ContainsKey("point") ? new LocationPoint(Point(Opt("point"))) : null;

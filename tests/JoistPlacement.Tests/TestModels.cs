@@ -52,13 +52,25 @@ namespace JoistPlacement.Tests
             Assert.True(availability.IsCommandAvailable(uiApp, categories), $"'{buttonText}' is not available.");
 
             var command = (IExternalCommand)Activator.CreateInstance(assembly.GetType(button.ClassName, true));
-            var input = Console.In;
-            Console.SetIn(new StringReader(answers));
-            try
+            return Answering(answers, () =>
             {
                 var message = "";
                 var result = command.Execute(new ExternalCommandData(uiApp), ref message, new ElementSet());
                 return (result, message);
+            });
+        }
+
+        /// <summary>
+        /// Runs the code with the answers on standard input, where the stand-in reads what Revit
+        /// would ask (task dialogs, placements).
+        /// </summary>
+        public static T Answering<T>(string answers, Func<T> run)
+        {
+            var input = Console.In;
+            Console.SetIn(new StringReader(answers));
+            try
+            {
+                return run();
             }
             finally
             {

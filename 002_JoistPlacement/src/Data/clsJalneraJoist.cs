@@ -39,6 +39,11 @@ namespace JoistPlacement.Data
 
         public string DesignationName { get; set; }
 
+        /// <summary>
+        /// The joists the last PlaceJoist placed or UpdateJoists swapped.
+        /// </summary>
+        public List<ElementId> NewJoistIds => _newJoistIds;
+
         private Dictionary<string, string> JoistTypeParams { get; }
 
         /// <summary>

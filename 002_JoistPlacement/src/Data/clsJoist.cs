@@ -657,6 +657,8 @@ namespace JoistPlacement.Data
 			{
 				SetDefaults();
 				SelectedSeries = Series.FirstOrDefault();
+				foreach (var prof in AppMain.Settings.CfgFile.GetJoistProfiles(SelectedSeries.Name))
+					Profiles.Add(prof);
 				SelectedProfile = Profiles.FirstOrDefault();
 			}
 			else
@@ -1026,8 +1028,8 @@ namespace JoistPlacement.Data
 		
 		/// <summary>
 		/// Swaps the instance type inside a SubTransaction, so a transaction must already be open
-		/// on the document. For ConceptualPanel, both symbols are tried in turn, and the conceptual
-		/// panel symbol wins when both are set.
+		/// on the document. Precon takes the preconfigured symbol, ConceptualPanel and Conceptual the
+		/// conceptual panel symbol.
 		/// </summary>
 		private bool SetJoistSymbol(FamilyInstance famInst)
 		{
@@ -1036,7 +1038,7 @@ namespace JoistPlacement.Data
 				if (t.Start() != TransactionStatus.Started) return false;
 				try
 				{
-					if (PanelModelKind == EnumJoistPanel.ConceptualPanel && _joistSymbolPrecon != null)
+					if (PanelModelKind == EnumJoistPanel.Precon && _joistSymbolPrecon != null)
 						famInst.ChangeTypeId(_joistSymbolPrecon.Id);
 					if (PanelModelKind == EnumJoistPanel.ConceptualPanel && _joistSymbolConceptualPanel != null)
 						famInst.ChangeTypeId(_joistSymbolConceptualPanel.Id);
@@ -1065,6 +1067,7 @@ namespace JoistPlacement.Data
 		public string UpdateJoist(FamilyInstance famInst, FamilySymbol joistConceptual, FamilySymbol joistPrecon, bool updateBraceHeights)
 		{
 			FamInst = famInst;
+			_famName = famInst.Symbol.Family.Name;
 			var msg = string.Empty;
 			_joistSymbolConceptualPanel = joistConceptual;
 			_joistSymbolPrecon = joistPrecon;

@@ -56,39 +56,44 @@ namespace JoistPlacement.Data
         /// </summary>
         internal string ShowForm()
         {
+            clsJoist joist = new clsJoist();
+            joist.SetDefaults();
+            joist.LoadSavedSettings();
+            using (form_Joist frmInsert = new form_Joist(joist, _joists.Count))
+            {
+                // Cancel, or closing the window, returns no joist.
+                if (frmInsert.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                {
+                    return "";
+                }
+                frmInsert.FenvenorJoist.IsBeamSystem = frmInsert.IsBeamSystem;
+                return ShowForm(frmInsert.FenvenorJoist);
+            }
+        }
+
+        /// <summary>
+        /// What follows the dialog, given the joist it returned (null counts as a cancel).
+        /// </summary>
+        internal string ShowForm(clsJoist fenvenorJoist)
+        {
             try
             {
-                using (form_InsertJoist frmInsert = new form_InsertJoist())
+                if (fenvenorJoist != null)
                 {
-                    frmInsert.ShowDialog();
+                    _joist = fenvenorJoist;
 
-                    // A null DialogResult means the window closed without a result. That case is
-                    // not treated as a cancel and falls through to the FenvenorJoist check.
-                    if (frmInsert.DialogResult != null)
+                    if (AppMain.Settings.JoistSettings == null)
                     {
-                        if (frmInsert.DialogResult.Value == false)
-                        {
-                            return "";
-                        }
+                        AppMain.Settings.JoistSettings = new clsJoistSettings();
                     }
 
-                    if (frmInsert.FenvenorJoist != null)
-                    {
-                        _joist = frmInsert.FenvenorJoist;
-
-                        if (AppMain.Settings.JoistSettings == null)
-                        {
-                            AppMain.Settings.JoistSettings = new clsJoistSettings();
-                        }
-
-                        // The choice is stored, and saved below, before the symbols are loaded. It
-                        // stays saved even if loading fails.
-                        AppMain.Settings.JoistSettings.SetJoist(_joist);
-                    }
-                    else
-                    {
-                        return "";
-                    }
+                    // The choice is stored, and saved below, before the symbols are loaded. It
+                    // stays saved even if loading fails.
+                    AppMain.Settings.JoistSettings.SetJoist(_joist);
+                }
+                else
+                {
+                    return "";
                 }
                 SaveSettings();
 
@@ -167,7 +172,7 @@ namespace JoistPlacement.Data
                     try
                     {
                         string tempType = AppMain.Settings.CfgFile.GetTempJoist();
-                        _fsTemp = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists,tempType,tempType) as FamilySymbol;
+                        _fsTemp = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists,tempType,tempType, true) as FamilySymbol;
                         if (_fsTemp == null)
                         {
                             return false;
@@ -178,24 +183,24 @@ namespace JoistPlacement.Data
                         joist.Designation = joist.Designation.Replace(" ", "");
                         if (joist.SelectedSeries.Name.ToUpper() == "2.5 K SERIES")
                         {
-                            _symbolConceptualPanel = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists, AppMain.Settings.CfgFile.GetRevitFamilyName(joist.JoistDepth, joist.SelectedSeries.Name, false, true), joist.Designation) as FamilySymbol;
+                            _symbolConceptualPanel = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists, AppMain.Settings.CfgFile.GetRevitFamilyName(joist.JoistDepth, joist.SelectedSeries.Name, false, true), joist.Designation, true) as FamilySymbol;
                         }
                         else
                         {
-                            _symbolConceptualPanel = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists, "Jalnera Conceptual Joist", joist.Designation) as FamilySymbol;
+                            _symbolConceptualPanel = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists, "Jalnera Conceptual Joist", joist.Designation, true) as FamilySymbol;
                         }
                         // For a conceptual panel this lookup replaces the one made above, whatever
                         // the series.
                         if (joist.PanelModelKind == EnumJoistPanel.ConceptualPanel)
                         {
-                            _symbolConceptualPanel = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists, AppMain.Settings.CfgFile.GetRevitFamilyName(joist.JoistDepth, joist.SelectedSeries.Name, false, true), joist.Designation) as FamilySymbol;
+                            _symbolConceptualPanel = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists, AppMain.Settings.CfgFile.GetRevitFamilyName(joist.JoistDepth, joist.SelectedSeries.Name, false, true), joist.Designation, true) as FamilySymbol;
                         }
 
                         if (joist.PanelModelKind == EnumJoistPanel.PreconfiguredPanel)
                         {
                             // Preconfigured types are looked up by the designation with a "PC_"
                             // prefix. The field is set only for preconfigured panels.
-                            _symbolPreconfigured = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists, AppMain.Settings.CfgFile.GetRevitFamilyName(joist.JoistDepth, joist.SelectedSeries.Name, true, false), "PC_"+ joist.Designation) as FamilySymbol;
+                            _symbolPreconfigured = AppMain.Settings.GetSymbolByName(AppMain.Settings.Joists, AppMain.Settings.CfgFile.GetRevitFamilyName(joist.JoistDepth, joist.SelectedSeries.Name, true, false), "PC_"+ joist.Designation, true) as FamilySymbol;
                         }
 
                         t.Commit();

@@ -48,7 +48,7 @@ namespace JoistPlacement.Data
             try
             {
                 FilteredElementCollector collector = new FilteredElementCollector(_doc)
-                    .OfCategory( BuiltInCategory.OST_StructConnectionSymbols)
+                    .OfCategory( BuiltInCategory.OST_StructuralFraming)
                     .WhereElementIsElementType();
                 var typeIDs = collector.Select(e => new { e, fs = e as FamilySymbol })
                     .Where(a => string.Equals(a.fs.Family.Name, FamilyName, StringComparison.CurrentCultureIgnoreCase))
@@ -110,7 +110,7 @@ namespace JoistPlacement.Data
             try
             {
                 FilteredElementCollector collector = new FilteredElementCollector(_doc)
-                    .OfCategory(BuiltInCategory.OST_StructConnectionSymbols)
+                    .OfCategory(BuiltInCategory.OST_StructuralFraming)
                     .WhereElementIsElementType();
                 var typeIDs = collector.Select(e => new { e, fs = e as FamilySymbol })
                     .Where(a => a.fs.Family.Name.ToLower() == FamilyName.ToLower())
@@ -701,7 +701,7 @@ namespace JoistPlacement.Data
         public void SetJalneraMarkParameter()
         {
             FilteredElementCollector fec = new FilteredElementCollector(_doc);
-            fec.OfCategory(BuiltInCategory.OST_StructConnectionSymbols);
+            fec.OfCategory(BuiltInCategory.OST_StructuralFraming);
             fec.OfClass(typeof (FamilyInstance));
             string initialStr = "J";
             int counterJoist = 1;

@@ -45,6 +45,8 @@ namespace JoistPlacement.Entry
             AddButton(panel, "Quote Report", typeof(CmdQuoteReport), typeof(CmdQuoteReport));
             AddButton(panel, "Load Diagram", typeof(CmdDynamicLoadDiagram), typeof(AvailViewsPlanSection));
             AddButton(panel, "End Tags", typeof(CmdJoistTagButton), typeof(AvailViewsSection));
+            AddButton(panel, "Joist Loading", typeof(CmdJoistLoading), typeof(AvailViews3D));
+            AddButton(panel, "Jalnera Joists", typeof(CmdJalneraJoists), typeof(AvailViews3DSelected));
             try
             {
                 RegisterEconomicPane(application);

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Element = Autodesk.Revit.DB.Element;
 using View = Autodesk.Revit.DB.View;
 
@@ -54,20 +55,11 @@ namespace JoistPlacement.Entry
 
         public Result Execute(ExternalCommandData commandData, ref string message, ElementSet elements)
         {
-            // This checks the platform version and the loading schedules, collects joists, reads
-            // their loads, scales the load families, then places or updates symbols, tags and
-            // dimensions for each joist inside one transaction.
-            Document doc;
-            ElementId defaultTagId;
-            WinDynamicLoadDiagram win;
-            bool? result;
-            List<clsJoist> joists;
-            List<FamilyInstance> beams;
-            List<FamilyInstance> loadSymbols;
-            List<DetailCurve> lines;
+            // This checks the platform version and asks for the options. CreateLoadDiagram then
+            // checks the loading schedules, collects joists, reads their loads, scales the load
+            // families, then places or updates symbols, tags and dimensions for each joist inside
+            // one transaction.
             UIApplication uiapp = commandData.Application;
-            doc = uiapp.ActiveUIDocument.Document;
-            m_revit = commandData;
             try
             {
                 if (!uiapp.Application.VersionName.Contains("2017"))
@@ -84,22 +76,62 @@ namespace JoistPlacement.Entry
                 // The settings must exist before AppMain.Settings supplies the document, the
                 // selection or the joists in view.
                 AppMain.Settings = new clsSettings(commandData);
+                return ShowWindow(commandData, ref message);
+            }
+            catch (Exception ex)
+            {
+                Logger.WriteLine(clsGlobals.GetCurrentMethod(), ex);
+                message = ex.Message;
+                return Result.Failed;
+            }
+        }
 
+        /// <summary>
+        /// Shows WinDynamicLoadDiagram and passes its choices on. The window needs WPF, so it is
+        /// kept out of Execute, which then runs up to this call where WPF cannot load.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private Result ShowWindow(ExternalCommandData commandData, ref string message)
+        {
+            WinDynamicLoadDiagram win = new WinDynamicLoadDiagram();
+            // A null dialog result is treated as a failure and false as a user cancel.
+            bool? result = win.ShowDialog();
+            if (result == null)
+            {
+                return Result.Failed;
+            }
+            else if (result == false)
+            {
+                return Result.Cancelled;
+            }
+            return CreateLoadDiagram(commandData, win.CheckBox_selected.IsChecked, win.CheckBox_manualScale.IsChecked,
+                win.CheckBox_autoScale.IsChecked, win.CheckBox_tag.IsChecked, win.CheckBox_dim.IsChecked,
+                win.CheckBox_update.IsChecked, win.CheckBox_LineLoadHeight.IsChecked, win.tb_loadHeight.Text,
+                win.tb_scaleLine.Text, ref message);
+        }
+
+        /// <summary>
+        /// What the command does once the window closes with Create, from the window's choices:
+        /// the values of its check boxes and the texts of its load height and line load scale
+        /// boxes.
+        /// </summary>
+        internal Result CreateLoadDiagram(ExternalCommandData commandData, bool? selectedChecked, bool? manualScaleChecked,
+            bool? autoScaleChecked, bool? tagChecked, bool? dimChecked, bool? updateChecked, bool? lineLoadHeightChecked,
+            string loadHeightText, string scaleLineText, ref string message)
+        {
+            Document doc;
+            ElementId defaultTagId;
+            List<clsJoist> joists;
+            List<FamilyInstance> beams;
+            List<FamilyInstance> loadSymbols;
+            List<DetailCurve> lines;
+            doc = commandData.Application.ActiveUIDocument.Document;
+            m_revit = commandData;
+            try
+            {
                 // get for the current tag type so we can revert back to it when we are finished
                 defaultTagId = doc.GetDefaultFamilyTypeId(new ElementId(BuiltInCategory.OST_StructuralFramingTags));
                 Element defaultTag = doc.GetElement(defaultTagId);
-
-                win = new WinDynamicLoadDiagram();
-                // A null dialog result is treated as a failure and false as a user cancel.
-                result = win.ShowDialog();
-                if (result == null)
-                {
-                    return Result.Failed;
-                }
-                else if (result == false)
-                {
-                    return Result.Cancelled;
-                }
 
                 joists = new List<clsJoist>();
                 beams = new List<FamilyInstance>();
@@ -185,15 +217,15 @@ namespace JoistPlacement.Entry
 
                         try
                         {
-                            // The WPF window's controls are read after it has closed. A null
-                            // IsChecked makes the cast throw, and the catch below returns Failed.
-                            bool selected = (bool)win.CheckBox_selected.IsChecked; // Only for selected members
-                            bool manualScale = (bool)win.CheckBox_manualScale.IsChecked; // Manually scale
-                            bool autoScale = (bool)win.CheckBox_autoScale.IsChecked; // Automatically scale
-                            bool tag = (bool)win.CheckBox_tag.IsChecked; // Create tags for each load
-                            bool dimension = (bool)win.CheckBox_dim.IsChecked; // Create dimensions for each load
-                            bool update = (bool)win.CheckBox_update.IsChecked; // Updates existing loads
-                            bool lineLoadHeight = (bool)win.CheckBox_LineLoadHeight.IsChecked;
+                            // The window's check box values are cast here. A null IsChecked
+                            // makes the cast throw, and the catch below returns Failed.
+                            bool selected = (bool)selectedChecked; // Only for selected members
+                            bool manualScale = (bool)manualScaleChecked; // Manually scale
+                            bool autoScale = (bool)autoScaleChecked; // Automatically scale
+                            bool tag = (bool)tagChecked; // Create tags for each load
+                            bool dimension = (bool)dimChecked; // Create dimensions for each load
+                            bool update = (bool)updateChecked; // Updates existing loads
+                            bool lineLoadHeight = (bool)lineLoadHeightChecked;
                             double loadHeight = 0.0;
                             // Line load height takes priority over auto-scale. scaleOption is 0
                             // for line height, 1 for auto and 2 otherwise.
@@ -202,7 +234,7 @@ namespace JoistPlacement.Entry
                                 scaleOption = 0;
                                 // The text is parsed with the current culture. Text that cannot be
                                 // parsed throws and ends with Failed.
-                                loadHeight = Convert.ToDouble(win.tb_loadHeight.Text); // User input
+                                loadHeight = Convert.ToDouble(loadHeightText); // User input
                             }
                             else if (autoScale) // Else if checkbox, click
                             {
@@ -495,7 +527,7 @@ namespace JoistPlacement.Entry
                                 }
                                 else if (manualScale == true)
                                 {
-                                    double lineLoadScale = Convert.ToDouble(win.tb_scaleLine.Text.ToString());
+                                    double lineLoadScale = Convert.ToDouble(scaleLineText);
                                     clsGlobals.SetValueParameter(component_fs.LookupParameter("Scale"), lineLoadScale);
                                     // Example: a line scale of 0.5 sets the point load scale to
                                     // 500.
@@ -1789,10 +1821,10 @@ namespace JoistPlacement.Entry
                 loadsList1.Add(liveLoad);
                 loadsList1.Add(totalLoad);
                 loadsList1.Add(totalLoad);
-                loadsList1.Add(compLoadL);
-                loadsList1.Add(compLoadL);
                 loadsList1.Add(compLoadD);
                 loadsList1.Add(compLoadD);
+                loadsList1.Add(compLoadL);
+                loadsList1.Add(compLoadL);
 
                 lineloadMax = liveLoad + totalLoad + compLoadL + compLoadD;
             }
@@ -1816,7 +1848,7 @@ namespace JoistPlacement.Entry
 
                 // Each uniform load is drawn only to show that it is present: a positive value
                 // gets the fixed height and anything else gets 0, which removes its symbol.
-                if (totalLoad > 0)
+                if (liveLoad > 0)
                 {
                     loadsList1.Add(lineHeight);
                     loadsList1.Add(lineHeight);
@@ -1826,7 +1858,7 @@ namespace JoistPlacement.Entry
                     loadsList1.Add(0);
                     loadsList1.Add(0);
                 }
-                if (liveLoad > 0)
+                if (totalLoad > 0)
                 {
                     loadsList1.Add(lineHeight);
                     loadsList1.Add(lineHeight);

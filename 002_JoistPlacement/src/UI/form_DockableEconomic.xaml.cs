@@ -224,6 +224,7 @@ namespace JoistPlacement.UI
 
         internal void UpdatePage()
         {
+            GetEconomicSelections();
         }
 
         private void Form_DockableEconomic_OnLoaded(object sender, RoutedEventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using Autodesk.Revit.DB;
@@ -721,7 +722,8 @@ namespace JoistPlacement.UI
 				{
 					FenvenorJoist.SetDefaults();
 
-					FenvenorJoist.Profiles.Clear();
+					// A new list, because the combo box does not rebind the list it already shows.
+					FenvenorJoist.Profiles = new System.Collections.ObjectModel.ObservableCollection<string>();
 					foreach (string se in AppMain.Settings.CfgFile.GetJoistProfiles(FenvenorJoist.SelectedSeries.Name))
 						FenvenorJoist.Profiles.Add(se);
 
@@ -1022,50 +1024,7 @@ namespace JoistPlacement.UI
 				// the project.
 				if (!AppMain.Settings.TermsAccepted)
 				{
-					form_help_Terms frm = new form_help_Terms(AppMain.Settings.TermsAccepted);
-
-					if (frm.ShowDialog().Value)
-					{
-						// can only store integer value
-						try
-						{
-							// The project parameter holds the agreement as an integer, 1 or 0,
-							// written in its own transaction. If there is no parameter or the
-							// write fails, only the session flag TermsAccepted changes.
-							if (_preconfigParam != null)
-							{
-								int mt = 0;
-								if (frm.AgreeToTerms)
-									mt = 1;
-
-								using (Transaction trans = new Transaction(AppMain.Settings.ActiveDoc))
-								{
-									if (trans.Start("Preconfig") == TransactionStatus.Started)
-									{
-										try
-										{
-											_preconfigParam.Set(mt);
-											trans.Commit();
-										}
-										catch
-										{
-										}
-									}
-								}
-							}
-						}
-						catch
-						{
-						}
-
-						if (frm.AgreeToTerms)
-							RadioButtonPC.Checked = true;
-
-						AppMain.Settings.TermsAccepted = frm.AgreeToTerms;
-
-						if (frm.AgreeToTerms)
-							FenvenorJoist.PanelModelKind = EnumJoistPanel.Precon;
-					}
+					AskTerms();
 				}
 				else
 				{
@@ -1076,6 +1035,59 @@ namespace JoistPlacement.UI
 			{
 				// Unchecking pre-configured panels sets Conceptual.
 				FenvenorJoist.PanelModelKind = EnumJoistPanel.Conceptual;
+			}
+		}
+
+		/// <summary>
+		/// Asks for the terms in their window. The window is WPF, so it is named only here and the
+		/// radio handler still runs where WPF cannot load.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void AskTerms()
+		{
+			form_help_Terms frm = new form_help_Terms(AppMain.Settings.TermsAccepted);
+
+			if (frm.ShowDialog().Value)
+			{
+				// can only store integer value
+				try
+				{
+					// The project parameter holds the agreement as an integer, 1 or 0,
+					// written in its own transaction. If there is no parameter or the
+					// write fails, only the session flag TermsAccepted changes.
+					if (_preconfigParam != null)
+					{
+						int mt = 0;
+						if (frm.AgreeToTerms)
+							mt = 1;
+
+						using (Transaction trans = new Transaction(AppMain.Settings.ActiveDoc))
+						{
+							if (trans.Start("Preconfig") == TransactionStatus.Started)
+							{
+								try
+								{
+									_preconfigParam.Set(mt);
+									trans.Commit();
+								}
+								catch
+								{
+								}
+							}
+						}
+					}
+				}
+				catch
+				{
+				}
+
+				if (frm.AgreeToTerms)
+					RadioButtonPC.Checked = true;
+
+				AppMain.Settings.TermsAccepted = frm.AgreeToTerms;
+
+				if (frm.AgreeToTerms)
+					FenvenorJoist.PanelModelKind = EnumJoistPanel.Precon;
 			}
 		}
 
