@@ -20,8 +20,7 @@ namespace Autodesk.Revit.DB
         public FilteredElementCollector(Document document) : this(document, e => true) { }
 
         public FilteredElementCollector(Document document, ElementId viewId)
-            : this(document, e => e.OwnerViewIdValue == viewId.IntegerValue
-                || (e.OwnerViewIdValue == -1 && !(e is ElementType) && !(e is View) && e.Loc != null))
+            : this(document, e => e.OwnerViewIdValue == viewId.IntegerValue || (e.OwnerViewIdValue == -1 && e.Loc != null))
         {
             if (!(document.GetElement(viewId) is View)) throw new ArgumentException("The id is not a view of the document.");
         }

@@ -13,7 +13,6 @@ namespace Autodesk.Revit.DB
     {
         public ElementId(int id) { IntegerValue = id; }
         public ElementId(BuiltInCategory id) : this((int)id) { }
-        public ElementId(BuiltInParameter id) : this((int)id) { }
 
         public int IntegerValue { get; }
         public static ElementId InvalidElementId => new ElementId(-1);
@@ -34,7 +33,7 @@ namespace Autodesk.Revit.DB
         OST_Lines = -2000011, OST_Dimensions = -2000012
     }
 
-    /// <summary>Built-in parameters; each reads the parameter of the name in <see cref="Parameter.BuiltInName"/>.</summary>
+    /// <summary>Built-in parameters; each reads the parameter of the name in <see cref="Parameter.BuiltInNames"/>.</summary>
     public enum BuiltInParameter
     {
         ALL_MODEL_INSTANCE_COMMENTS = -1000001, ALL_MODEL_MANUFACTURER = -1000002, ALL_MODEL_MODEL = -1000003,
@@ -49,14 +48,14 @@ namespace Autodesk.Revit.DB
 
     public enum StorageType { None, Integer, Double, String, ElementId }
     public enum TagMode { TM_ADDBY_CATEGORY }
-    public enum TagOrientation { Horizontal, Vertical }
+    public enum TagOrientation { Horizontal }
     public enum TransactionStatus { Uninitialized, Started, RolledBack, Committed }
     public enum ViewType { FloorPlan, CeilingPlan, EngineeringPlan, Elevation, Section, ThreeD, Schedule }
     public enum ViewDetailLevel { Coarse, Medium, Fine }
-    public enum ViewFamily { ThreeDimensional, FloorPlan, StructuralPlan, Section, Elevation, Schedule }
-    public enum DisplayStyle { Wireframe, HLR, Shading, ShadingWithEdges }
-    public enum MaterialFunctionAssignment { None, Structure, Substrate, Insulation, Finish1, Finish2, Membrane, StructuralDeck }
-    public enum StructDeckEmbeddingType { Bound, Embedded }
+    public enum ViewFamily { ThreeDimensional }
+    public enum DisplayStyle { HLR, ShadingWithEdges }
+    public enum MaterialFunctionAssignment { Structure, StructuralDeck }
+    public enum StructDeckEmbeddingType { Embedded }
     public enum FindReferenceTarget { Element }
 
     /// <summary>One object per category and document, so CategorySet compares by identity.</summary>
@@ -70,9 +69,9 @@ namespace Autodesk.Revit.DB
         internal BuiltInCategory Bic { get; }
         public ElementId Id => new ElementId(Bic);
         public string Name { get; }
-        /// <summary>View graphics are not rebuilt: every category allows visibility control.</summary>
+        /// <summary>View graphics are not rebuilt: every category allows visibility control, which changes nothing.</summary>
         public bool get_AllowsVisibilityControl(View view) => true;
-        public void set_Visible(View view, bool visible) => view.Visibility[Bic] = visible;
+        public void set_Visible(View view, bool visible) { }
     }
 
     public class CategorySet
@@ -112,32 +111,29 @@ namespace Autodesk.Revit.DB
 
     public class CopyPasteOptions { }
 
+    /// <summary>Only passed to view graphics overrides, which are not rebuilt.</summary>
     public class Color
     {
-        public Color(byte red, byte green, byte blue) { Red = red; Green = green; Blue = blue; }
-        public byte Red { get; }
-        public byte Green { get; }
-        public byte Blue { get; }
+        public Color(byte red, byte green, byte blue) { }
     }
 }
 
 namespace Autodesk.Revit.Attributes
 {
-    public enum TransactionMode { Automatic, Manual, ReadOnly }
+    public enum TransactionMode { Manual }
     public enum RegenerationOption { Manual }
 
+    /// <summary>The host runs every command the same way, so neither attribute is read.</summary>
     [AttributeUsage(AttributeTargets.Class)]
     public class TransactionAttribute : Attribute
     {
-        public TransactionAttribute(TransactionMode mode) { Mode = mode; }
-        public TransactionMode Mode { get; }
+        public TransactionAttribute(TransactionMode mode) { }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
     public class RegenerationAttribute : Attribute
     {
-        public RegenerationAttribute(RegenerationOption option) { Option = option; }
-        public RegenerationOption Option { get; }
+        public RegenerationAttribute(RegenerationOption option) { }
     }
 }
 

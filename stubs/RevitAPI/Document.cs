@@ -28,7 +28,6 @@ namespace Autodesk.Revit.DB
 
         internal readonly List<FailureMessageAccessor> Warnings = new List<FailureMessageAccessor>();
         internal Transaction Open;
-        internal int SubDepth;
         /// <summary>While set, changes need no transaction and are not undone (file reading, prompts).</summary>
         internal bool Unrecorded;
         internal int ActiveViewId = -1;
@@ -115,7 +114,7 @@ namespace Autodesk.Revit.DB
 
         internal T Add<T>(T e) where T : Element
         {
-            Change(() => { _elements.Remove(e); _byId.Remove(e.IdValue); });
+            Change(() => { _elements.Remove(e); _byId.Remove(e.IdValue); _added.Remove(e.IdValue); });
             if (e.IdValue <= 0) e.IdValue = _nextId;
             if (_byId.ContainsKey(e.IdValue)) throw new ArgumentException($"The id {e.IdValue} is already in use.");
             _nextId = Math.Max(_nextId, e.IdValue + 1);
@@ -154,9 +153,9 @@ namespace Autodesk.Revit.DB
         {
             _undo.Clear();
             Warnings.Clear();
-            var added = _added.Where(_byId.ContainsKey).Distinct().Select(i => new ElementId(i)).ToList();
+            var added = _added.Where(_byId.ContainsKey).Select(i => new ElementId(i)).ToList();
             _added.Clear();
-            Application.OnDocumentChanged(this, added);
+            Application.OnDocumentChanged(added);
         }
 
         internal int Mark => _undo.Count;
@@ -169,7 +168,6 @@ namespace Autodesk.Revit.DB
                 _undo.RemoveAt(_undo.Count - 1);
                 undo();
             }
-            if (mark == 0) { _added.Clear(); Warnings.Clear(); }
         }
 
         #endregion
@@ -191,8 +189,7 @@ namespace Autodesk.Revit.DB
                 if (map.TryGetValue(e, out var done)) return done;
                 if (e is ElementType || e is Family)
                 {
-                    var same = destinationDocument.Elements.FirstOrDefault(x => x.GetType() == e.GetType() && x.Cat == e.Cat && x.Name == e.Name
-                        && (x as ElementType)?.FamilyName == (e as ElementType)?.FamilyName);
+                    var same = destinationDocument.Elements.FirstOrDefault(x => e.IsNamesake(x, e.Name));
                     if (same != null)
                     {
                         destinationDocument.Warnings.Add(new FailureMessageAccessor(BuiltInFailures.CopyPasteFailures.CannotCopyDuplicates,
@@ -219,47 +216,42 @@ namespace Autodesk.Revit.DB.Events
     public class DocumentChangedEventArgs : EventArgs
     {
         private readonly ICollection<ElementId> _added;
-        internal DocumentChangedEventArgs(Document document, ICollection<ElementId> added) { Document = document; _added = added; }
-        internal Document Document { get; }
+        internal DocumentChangedEventArgs(ICollection<ElementId> added) { _added = added; }
         public ICollection<ElementId> GetAddedElementIds() => _added.ToList();
     }
 }
 
 namespace Autodesk.Revit.Creation
 {
-    public class ItemFactoryBase
+    public class Document
     {
-        internal DB.Document Doc;
+        private readonly DB.Document _doc;
+        internal Document(DB.Document doc) { _doc = doc; }
 
         public DetailCurve NewDetailCurve(View view, Curve geometryCurve) =>
-            Doc.Add(new DetailCurve { Cat = BuiltInCategory.OST_Lines, NameValue = "Detail Lines", OwnerViewIdValue = view.IdValue, CurveValue = geometryCurve });
+            _doc.Add(new DetailCurve { Cat = BuiltInCategory.OST_Lines, NameValue = "Detail Lines", OwnerViewIdValue = view.IdValue, CurveValue = geometryCurve });
 
         public Dimension NewDimension(View view, Line line, ReferenceArray references)
         {
             if (references.Size < 2 || references.Items.Contains(null)) throw new ArgumentException("A dimension needs two or more references.");
-            return Doc.Add(new Dimension { Cat = BuiltInCategory.OST_Dimensions, NameValue = "Dimension", OwnerViewIdValue = view.IdValue, Line = line, References = references.Items.ToList() });
+            return _doc.Add(new Dimension { Cat = BuiltInCategory.OST_Dimensions, NameValue = "Dimension", OwnerViewIdValue = view.IdValue });
         }
-    }
-
-    public class Document : ItemFactoryBase
-    {
-        internal Document(DB.Document doc) { Doc = doc; }
 
         public FamilyInstance NewFamilyInstance(Curve curve, FamilySymbol symbol, Level level, StructuralType structuralType) =>
-            Doc.Place(symbol, new LocationCurve(curve), level?.IdValue ?? -1, -1);
+            _doc.Place(symbol, new LocationCurve(curve), level?.IdValue ?? -1, -1);
 
         /// <summary>A view-specific (detail) instance owned by the view.</summary>
         public FamilyInstance NewFamilyInstance(XYZ origin, FamilySymbol symbol, View specView) =>
-            Doc.Place(symbol, new LocationPoint(origin), -1, specView.IdValue);
+            _doc.Place(symbol, new LocationPoint(origin), -1, specView.IdValue);
 
         /// <summary>A tag owned by the view, of the document's default tag type for framing.</summary>
         public IndependentTag NewTag(View dbView, Element elemToTag, bool addLeader, TagMode tagMode, TagOrientation tagOrientation, XYZ pnt)
         {
             if (elemToTag.Cat != BuiltInCategory.OST_StructuralFraming) throw new ArgumentException("The element has no tag category.");
-            var type = Doc.GetElement(Doc.GetDefaultFamilyTypeId(new ElementId(BuiltInCategory.OST_StructuralFramingTags))) as FamilySymbol
+            var type = _doc.GetElement(_doc.GetDefaultFamilyTypeId(new ElementId(BuiltInCategory.OST_StructuralFramingTags))) as FamilySymbol
                 ?? throw new InvalidOperationException("No tag family is loaded for structural framing.");
             var tag = new IndependentTag { Cat = BuiltInCategory.OST_StructuralFramingTags, TypeElem = type, OwnerViewIdValue = dbView.IdValue, TaggedId = elemToTag.IdValue };
-            Doc.Add(tag);
+            _doc.Add(tag);
             tag.TagHeadPosition = pnt;
             return tag;
         }
@@ -277,7 +269,7 @@ namespace Autodesk.Revit.ApplicationServices
 {
     public class Application
     {
-        internal readonly Dictionary<DockablePaneId, DockablePane> Panes = new Dictionary<DockablePaneId, DockablePane>();
+        internal readonly HashSet<DockablePaneId> Panes = new HashSet<DockablePaneId>();
 
         public Autodesk.Revit.Creation.Application Create { get; } = new Autodesk.Revit.Creation.Application();
         public event EventHandler<DocumentChangedEventArgs> DocumentChanged;
@@ -299,7 +291,7 @@ namespace Autodesk.Revit.ApplicationServices
         /// <summary>Reads a model (.rvt) or family (.rfa) file; see ModelFile for the format.</summary>
         public Document OpenDocumentFile(string modelPathName) => ModelFile.Open(this, modelPathName);
 
-        internal void OnDocumentChanged(Document doc, ICollection<ElementId> added) =>
-            DocumentChanged?.Invoke(this, new DocumentChangedEventArgs(doc, added));
+        internal void OnDocumentChanged(ICollection<ElementId> added) =>
+            DocumentChanged?.Invoke(this, new DocumentChangedEventArgs(added));
     }
 }

@@ -77,7 +77,7 @@ namespace Autodesk.Revit.DB
 
         public IList<Parameter> GetParameters(string name) => AllParameters().Where(p => p.Name == name).ToList();
         public Parameter LookupParameter(string name) => AllParameters().FirstOrDefault(p => p.Name == name);
-        public Parameter get_Parameter(BuiltInParameter parameterId) => LookupParameter(Parameter.BuiltInName(parameterId));
+        public Parameter get_Parameter(BuiltInParameter parameterId) => LookupParameter(Parameter.BuiltInNames[parameterId]);
 
         public void Dispose() { }
 
@@ -88,7 +88,7 @@ namespace Autodesk.Revit.DB
         /// <summary>Reading a deleted element throws, as in Revit.</summary>
         internal Element Valid()
         {
-            if (Doc?.GetElement(Id) != this && !(this is AnalyticalModel))
+            if (Doc?.GetElement(Id) != this)
                 throw new InvalidObjectException("The element has been deleted or is not in a document.");
             return this;
         }
@@ -100,13 +100,16 @@ namespace Autodesk.Revit.DB
         }
 
         /// <summary>Adds the parameter or replaces the one of the same name (no undo: for new elements).</summary>
-        internal Parameter Put(Parameter p)
+        internal void Put(Parameter p)
         {
             Params.RemoveAll(x => x.Name == p.Name);
             p.Owner = this;
             Params.Add(p);
-            return p;
         }
+
+        /// <summary>Same kind, category and family, and named so: the type or family a new copy would clash with.</summary>
+        internal bool IsNamesake(Element x, string name) =>
+            x.GetType() == GetType() && x.Cat == Cat && x.Name == name && (x as ElementType)?.FamilyName == (this as ElementType)?.FamilyName;
 
         /// <summary>A copy for another (or the same) document; not yet in its store.</summary>
         internal virtual Element CloneFor(Document doc)
@@ -123,6 +126,9 @@ namespace Autodesk.Revit.DB
         #endregion
     }
 
+    /// <summary>The document's Project Information element.</summary>
+    public class ProjectInfo : Element { }
+
     public class ElementType : Element
     {
         public virtual string FamilyName => "";
@@ -130,7 +136,7 @@ namespace Autodesk.Revit.DB
         /// <summary>A copy with the same parameter values under a new name, unique among its kind.</summary>
         public ElementType Duplicate(string name)
         {
-            if (Doc.Elements.OfType<ElementType>().Any(t => t.GetType() == GetType() && t.Cat == Cat && t.FamilyName == FamilyName && t.Name == name))
+            if (Doc.Elements.Any(t => IsNamesake(t, name)))
                 throw new ArgumentException($"The name '{name}' is already in use.");
             var copy = (ElementType)CloneFor(Doc);
             copy.NameValue = name;
@@ -185,12 +191,14 @@ namespace Autodesk.Revit.DB
             new HashSet<ElementId>(Doc.Elements.OfType<FamilySymbol>().Where(s => s.FamilyValue == this).Select(s => s.Id));
     }
 
-    public class HostObjAttributes : ElementType
+    public class FloorType : ElementType
     {
-        internal CompoundStructure Structure;
+        internal CompoundStructure Structure = new CompoundStructure();
+        internal bool Foundation;
+        public bool IsFoundationSlab => Foundation;
 
         /// <summary>A copy: changes reach the type only through SetCompoundStructure.</summary>
-        public CompoundStructure GetCompoundStructure() => Structure?.Copy();
+        public CompoundStructure GetCompoundStructure() => Structure.Copy();
         public void SetCompoundStructure(CompoundStructure structure)
         {
             var old = Structure;
@@ -200,16 +208,10 @@ namespace Autodesk.Revit.DB
 
         internal override Element CloneFor(Document doc)
         {
-            var c = (HostObjAttributes)base.CloneFor(doc);
-            c.Structure = Structure?.Copy();
+            var c = (FloorType)base.CloneFor(doc);
+            c.Structure = Structure.Copy();
             return c;
         }
-    }
-
-    public class FloorType : HostObjAttributes
-    {
-        internal bool Foundation;
-        public bool IsFoundationSlab => Foundation;
     }
 
     public class CompoundStructure
@@ -225,6 +227,7 @@ namespace Autodesk.Revit.DB
         internal CompoundStructure Copy() => new CompoundStructure { Layers = GetLayers().ToList() };
     }
 
+    /// <summary>Materials are not modelled.</summary>
     public class CompoundStructureLayer
     {
         public CompoundStructureLayer() { }
@@ -232,11 +235,9 @@ namespace Autodesk.Revit.DB
         {
             Width = width;
             Function = function;
-            MaterialId = materialId;
         }
         public double Width { get; set; }
         public MaterialFunctionAssignment Function { get; set; }
-        public ElementId MaterialId { get; set; } = ElementId.InvalidElementId;
         public ElementId DeckProfileId { get; set; } = ElementId.InvalidElementId;
         public StructDeckEmbeddingType DeckEmbeddingType { get; set; }
         public int LayerId { get; internal set; }
@@ -250,48 +251,34 @@ namespace Autodesk.Revit.DB
     }
 
     public class Wall : Element { }
-    public class ProjectInfo : Element { }
 
-    /// <summary>A view; its graphics are not drawn, the settings are only recorded.</summary>
+    /// <summary>A view; its graphics are not drawn, so hiding, visibility and filter overrides change nothing.</summary>
     public class View : Element
     {
         internal ViewType Kind;
         internal int ScaleValue = 96;
-        internal bool Template;
         internal int GenLevelId = -1;
-        internal Dictionary<BuiltInCategory, bool> Visibility = new Dictionary<BuiltInCategory, bool>();
-        internal HashSet<ElementId> Hidden = new HashSet<ElementId>();
-        internal Dictionary<ElementId, OverrideGraphicSettings> FilterOverrides = new Dictionary<ElementId, OverrideGraphicSettings>();
 
         public DisplayStyle DisplayStyle { get; set; }
         public ViewDetailLevel DetailLevel { get; set; }
         public bool AreAnalyticalModelCategoriesHidden { get; set; }
         public ViewType ViewType => Kind;
-        public bool IsTemplate => Template;
+        /// <summary>The stand-in's views are never templates.</summary>
+        public bool IsTemplate => false;
         public int Scale => ScaleValue;
         public string ViewName => Name;
 
-        public void HideElements(ICollection<ElementId> elementIdSet) => Hidden.UnionWith(elementIdSet);
-        public void UnhideElements(ICollection<ElementId> elementIdSet) => Hidden.ExceptWith(elementIdSet);
-        public void SetFilterOverrides(ElementId filterElementId, OverrideGraphicSettings settings) => FilterOverrides[filterElementId] = settings;
-        public void SetVisibility(Category category, bool show) => Visibility[category.Bic] = show;
-
-        internal override Element CloneFor(Document doc)
-        {
-            var c = (View)base.CloneFor(doc);
-            c.Visibility = new Dictionary<BuiltInCategory, bool>(Visibility);
-            c.Hidden = new HashSet<ElementId>(Hidden);
-            c.FilterOverrides = new Dictionary<ElementId, OverrideGraphicSettings>(FilterOverrides);
-            return c;
-        }
+        public void HideElements(ICollection<ElementId> elementIdSet) { }
+        public void UnhideElements(ICollection<ElementId> elementIdSet) { }
+        public void SetFilterOverrides(ElementId filterElementId, OverrideGraphicSettings settings) { }
+        public void SetVisibility(Category category, bool show) { }
     }
 
     public class View3D : View
     {
         public static View3D CreateIsometric(Document document, ElementId viewFamilyTypeId)
         {
-            if (!(document.GetElement(viewFamilyTypeId) is ViewFamilyType t) || t.ViewFamily != ViewFamily.ThreeDimensional)
-                throw new ArgumentException("The view family type is not a 3D view type.");
+            if (!(document.GetElement(viewFamilyTypeId) is ViewFamilyType t)) throw new ArgumentException("The id is not a view family type.");
             var n = document.Elements.OfType<View3D>().Count() + 1;
             return document.Add(new View3D { Kind = ViewType.ThreeD, NameValue = $"{t.Name} {n}" });
         }
@@ -305,27 +292,15 @@ namespace Autodesk.Revit.DB
         public ViewFamily ViewFamily => FamilyKind;
     }
 
+    /// <summary>A named view filter; view filters are not applied, so its categories and rules are not kept.</summary>
     public class ParameterFilterElement : Element
     {
-        internal List<ElementId> CategoryIds = new List<ElementId>();
-        internal List<FilterRule> Rules = new List<FilterRule>();
-
         public static ParameterFilterElement Create(Document document, string name, ICollection<ElementId> categories) =>
-            document.Add(new ParameterFilterElement { NameValue = name, CategoryIds = categories.ToList() });
+            document.Add(new ParameterFilterElement { NameValue = name });
 
-        public void ClearRules() => SetRules(new List<FilterRule>());
-        public void SetCategories(ICollection<ElementId> categories)
-        {
-            var old = CategoryIds;
-            Doc.Change(() => CategoryIds = old);
-            CategoryIds = categories.ToList();
-        }
-        public void SetRules(IList<FilterRule> rules)
-        {
-            var old = Rules;
-            Doc.Change(() => Rules = old);
-            Rules = rules.ToList();
-        }
+        public void ClearRules() { }
+        public void SetCategories(ICollection<ElementId> categories) { }
+        public void SetRules(IList<FilterRule> rules) { }
     }
 
     public class FillPatternElement : Element { }
@@ -343,44 +318,34 @@ namespace Autodesk.Revit.DB
         }
     }
 
-    public class CurveElement : Element
+    public class DetailCurve : Element
     {
         internal Curve CurveValue;
         public Curve GeometryCurve => CurveValue.For(Id);
     }
 
-    public class DetailCurve : CurveElement { }
+    public class Dimension : Element { }
 
-    public class Dimension : Element
-    {
-        internal Line Line;
-        internal List<Reference> References;
-    }
-
-    /// <summary>A recorded rule: view filters are not applied by the stand-in.</summary>
+    /// <summary>Only handed to a view filter, which is not applied.</summary>
     public class FilterRule
     {
-        internal FilterRule(string kind, ElementId parameter, string value, bool caseSensitive) =>
-            Text = $"{kind}({parameter}, \"{value}\", caseSensitive: {caseSensitive})";
-        internal string Text { get; }
+        internal FilterRule() { }
     }
 
     public static class ParameterFilterRuleFactory
     {
-        public static FilterRule CreateBeginsWithRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule("BeginsWith", parameter, value, caseSensitive);
-        public static FilterRule CreateContainsRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule("Contains", parameter, value, caseSensitive);
-        public static FilterRule CreateNotBeginsWithRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule("NotBeginsWith", parameter, value, caseSensitive);
-        public static FilterRule CreateNotContainsRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule("NotContains", parameter, value, caseSensitive);
+        public static FilterRule CreateBeginsWithRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule();
+        public static FilterRule CreateContainsRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule();
+        public static FilterRule CreateNotBeginsWithRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule();
+        public static FilterRule CreateNotContainsRule(ElementId parameter, string value, bool caseSensitive) => new FilterRule();
     }
 
+    /// <summary>View graphics are not rebuilt: the settings are not kept.</summary>
     public class OverrideGraphicSettings
     {
-        internal Color FillColor, LineColor;
-        internal ElementId FillPatternId;
-
-        public OverrideGraphicSettings SetProjectionFillColor(Color color) { FillColor = color; return this; }
-        public OverrideGraphicSettings SetProjectionFillPatternId(ElementId fillPatternId) { FillPatternId = fillPatternId; return this; }
-        public OverrideGraphicSettings SetProjectionLineColor(Color color) { LineColor = color; return this; }
+        public OverrideGraphicSettings SetProjectionFillColor(Color color) => this;
+        public OverrideGraphicSettings SetProjectionFillPatternId(ElementId fillPatternId) => this;
+        public OverrideGraphicSettings SetProjectionLineColor(Color color) => this;
     }
 
     /// <summary>Draw order is not modelled.</summary>

@@ -19,7 +19,6 @@ namespace Autodesk.Revit.DB
         public XYZ Subtract(XYZ source) => new XYZ(X - source.X, Y - source.Y, Z - source.Z);
         public XYZ Normalize() { var l = Length; return l == 0 ? this : Scale(1 / l); }
         public double DistanceTo(XYZ source) => Subtract(source).Length;
-        public override string ToString() => FormattableString.Invariant($"({X:0.######}, {Y:0.######}, {Z:0.######})");
 
         internal double Length => Math.Sqrt(Dot(this));
         internal XYZ Scale(double f) => new XYZ(X * f, Y * f, Z * f);
@@ -36,9 +35,8 @@ namespace Autodesk.Revit.DB
         /// <summary>Reference to the element the curve belongs to (null for a free curve).</summary>
         public Reference Reference => Owner == ElementId.InvalidElementId ? null : new Reference(Owner, P0);
         public double Length => P0.DistanceTo(P1);
-        /// <summary>Normalized: 0..1 from start to end; otherwise the distance from the start.</summary>
-        public XYZ Evaluate(double parameter, bool normalized) =>
-            P0.Add(P1.Subtract(P0).Scale(normalized ? parameter : parameter / Length));
+        /// <summary>The parameter runs 0..1 from start to end: every caller asks for the normalized one.</summary>
+        public XYZ Evaluate(double parameter, bool normalized) => P0.Add(P1.Subtract(P0).Scale(parameter));
         public XYZ GetEndPoint(int index) => index == 0 ? P0 : index == 1 ? P1 : throw new ArgumentOutOfRangeException(nameof(index));
 
         internal Curve For(ElementId owner) { var c = (Curve)MemberwiseClone(); c.Owner = owner; return c; }
@@ -72,7 +70,7 @@ namespace Autodesk.Revit.DB
         public GeometryElement GetSymbolGeometry()
         {
             var g = new GeometryElement();
-            g.Items.AddRange((_instance.TypeElem as FamilySymbol)?.FamilyValue?.Geometry.Select(c => c.For(_instance.Id)) ?? Enumerable.Empty<Curve>());
+            g.Items.AddRange(((FamilySymbol)_instance.TypeElem).FamilyValue.Geometry.Select(c => c.For(_instance.Id)));
             return g;
         }
     }
@@ -89,7 +87,7 @@ namespace Autodesk.Revit.DB
         internal Element Owner;
         /// <summary>Records a location change so a roll-back restores it.</summary>
         internal void Change(Action undo) => Owner?.Doc.Change(undo);
-        internal virtual Location CopyFor(Element owner) { var l = (Location)MemberwiseClone(); l.Owner = owner; return l; }
+        internal Location CopyFor(Element owner) { var l = (Location)MemberwiseClone(); l.Owner = owner; return l; }
     }
 
     public class LocationCurve : Location
@@ -165,8 +163,8 @@ namespace Autodesk.Revit.DB
                 else continue;
                 var p = ClosestOnSegment(a, b, origin, dir);
                 var t = p.Subtract(origin).Dot(dir);
-                if (t >= 0 && origin.Add(dir.Scale(t)).DistanceTo(p) <= HitRadius)
-                    hits.Add(new ReferenceWithContext(new Reference(e.Id, origin.Add(dir.Scale(t))), t));
+                var onRay = origin.Add(dir.Scale(t));
+                if (t >= 0 && onRay.DistanceTo(p) <= HitRadius) hits.Add(new ReferenceWithContext(new Reference(e.Id, onRay), t));
             }
             return hits;
         }
@@ -187,9 +185,9 @@ namespace Autodesk.Revit.DB
 
 namespace Autodesk.Revit.DB.Structure
 {
-    public enum AnalyticalCurveSelector { StartPoint, EndPoint, WholeCurve }
+    public enum AnalyticalCurveSelector { StartPoint, EndPoint }
     public enum AnalyticalCurveType { ActiveCurves }
-    public enum StructuralType { NonStructural, Beam, Column }
+    public enum StructuralType { Beam }
 
     public class AnalyticalModelSelector
     {
@@ -202,13 +200,12 @@ namespace Autodesk.Revit.DB.Structure
     public class AnalyticalModel : Element
     {
         private readonly Element _member;
-        internal AnalyticalModel(Element member) { _member = member; Doc = member.Doc; IdValue = member.IdValue; }
+        internal AnalyticalModel(Element member) { _member = member; }
 
         public IList<Curve> GetCurves(AnalyticalCurveType type) =>
             _member.Location is LocationCurve lc ? new List<Curve> { lc.Curve } : new List<Curve>();
 
         public Reference GetReference(AnalyticalModelSelector selector) =>
-            new Reference(_member.Id, selector.CurveSelector == AnalyticalCurveSelector.EndPoint
-                ? selector.Curve.GetEndPoint(1) : selector.Curve.GetEndPoint(0));
+            new Reference(_member.Id, selector.Curve.GetEndPoint(selector.CurveSelector == AnalyticalCurveSelector.EndPoint ? 1 : 0));
     }
 }

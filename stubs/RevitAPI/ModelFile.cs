@@ -2,17 +2,15 @@
 // family (.rfa) files.
 //
 // The format is plain text, one item per line; blank lines and lines starting with # are
-// skipped. Tokens are separated by spaces; "quoted text" may hold spaces, with \" and \\ as
-// escapes. [id] is an optional element id (an unquoted integer); an element without one gets
-// the next free id. Element references (level=, symbol=, ...) name ids of elements written
-// above. Points are x,y,z in feet; a line is x1,y1,z1,x2,y2,z2. A length among the options
-// is decimal feet, or quoted feet-inch text: elevation="10' - 6\"".
+// skipped. Tokens are separated by spaces; "quoted text" may hold spaces. [id] is an optional
+// element id (an unquoted integer); an element without one gets the next free id. Element
+// references (level=, symbol=, ...) name ids of elements written above. Points are x,y,z in
+// feet; a line is x1,y1,z1,x2,y2,z2; lengths among the options are in feet.
 //
 //   level [id] "Name" elevation=<length>
-//   view [id] "Name" type=<ViewType> [scale=<int, default 96>] [level=<id>] [template] [active]
+//   view [id] "Name" type=<ViewType> [scale=<int, default 96>] [level=<id>] [active]
 //   schedule [id] "Name"                           a ViewSchedule
 //   viewfamilytype [id] "Name" family=<ViewFamily>
-//   fillpattern [id] "Name"
 //   project                                        the param lines below go to Project Information
 //   family [id] "Name" category=<BuiltInCategory, OST_ optional>
 //   instparam "Name" <Type> [value]                instance parameter of the family, with its default
@@ -20,11 +18,10 @@
 //   line <line>                                    a line of the family's own geometry, in its own coordinates
 //   symbol [id] "Name"                             a type of the family above
 //   floortype [id] "Name" [foundation]
-//   layer <MaterialFunctionAssignment> <width> [material=<id>] [profile=<id>]   next layer of the floor type above
+//   layer <MaterialFunctionAssignment> <width> [profile=<id>]   next layer of the floor type above
 //   wall [id] "Name" line=<line> [level=<id>]
 //   floor [id] type=<floortype id> [level=<id>]
-//   instance [id] symbol=<id> [level=<id>] [line=<line> | point=<point>] [view=<id>]   (view= makes it view-owned)
-//   tag [id] type=<id> element=<id> view=<id> [at=<point>]
+//   instance [id] symbol=<id> [level=<id>] line=<line> | point=<point>
 //   param "Name" <Type> [value]                    sets (or adds) a parameter of the element above
 //
 // <Type> is Text, Integer, Number, Length, Angle, YesNo or ElementId. The value is the rest of
@@ -102,12 +99,10 @@ namespace Autodesk.Revit.DB
                     T Ref<T>(string key) where T : Element => doc.GetElement(new ElementId(int.Parse(Opt(key)))) as T ?? throw new FormatException($"'{key}=' names no {typeof(T).Name}.");
                     int RefId<T>(string key) where T : Element => opt.ContainsKey(key) ? Ref<T>(key).IdValue : -1;
                     T Add<T>(T e) where T : Element { e.IdValue = id; e.NameValue = name; return doc.Add(e); }
-                    if (familyFile && !new[] { "family", "instparam", "typeparam", "line", "symbol", "param" }.Contains(keyword))
-                        throw new FormatException($"'{keyword}' is not allowed in a family file.");
                     switch (keyword)
                     {
                         case "level":
-                            current = Add(new Level { Cat = BuiltInCategory.OST_Levels, ElevationValue = Length(Opt("elevation", "0")) });
+                            current = Add(new Level { Cat = BuiltInCategory.OST_Levels, ElevationValue = Length(Opt("elevation")) });
                             break;
                         case "view":
                         case "schedule":
@@ -116,15 +111,11 @@ namespace Autodesk.Revit.DB
                             view.Kind = kind;
                             view.ScaleValue = int.Parse(Opt("scale", "96"), CultureInfo.InvariantCulture);
                             view.GenLevelId = RefId<Level>("level");
-                            view.Template = opt.ContainsKey("template");
                             current = Add(view);
                             if (opt.ContainsKey("active")) doc.ActiveViewId = view.IdValue;
                             break;
                         case "viewfamilytype":
                             current = Add(new ViewFamilyType { FamilyKind = Enum<ViewFamily>(Opt("family")) });
-                            break;
-                        case "fillpattern":
-                            current = Add(new FillPatternElement());
                             break;
                         case "project":
                             current = doc.ProjectInformation;
@@ -136,10 +127,7 @@ namespace Autodesk.Revit.DB
                             break;
                         case "instparam":
                         case "typeparam":
-                            var def = Param(line, t);
-                            (keyword == "instparam" ? Family().InstanceDefs : Family().TypeDefs).Add(def);
-                            foreach (var e in doc.Elements.Where(e => keyword == "instparam" ? e.TypeElem is FamilySymbol s && s.FamilyValue == family : (e as FamilySymbol)?.FamilyValue == family))
-                                e.AddMissing(new[] { def });
+                            (keyword == "instparam" ? Family().InstanceDefs : Family().TypeDefs).Add(Param(line, t));
                             break;
                         case "line":
                             Family().Geometry.Add(LineOf(t[k].Text));
@@ -151,15 +139,14 @@ namespace Autodesk.Revit.DB
                             current = Add(symbol);
                             break;
                         case "floortype":
-                            var floor = new FloorType { Cat = BuiltInCategory.OST_Floors, Foundation = opt.ContainsKey("foundation"), Structure = new CompoundStructure() };
-                            floor.AddMissing(new[] { new Parameter("Default Thickness", ParameterType.Length) { Computed = e => ((HostObjAttributes)e).Structure?.Layers.Sum(l => l.Width) ?? 0.0 } });
+                            var floor = new FloorType { Cat = BuiltInCategory.OST_Floors, Foundation = opt.ContainsKey("foundation") };
+                            floor.AddMissing(new[] { new Parameter("Default Thickness", ParameterType.Length) { Computed = e => ((FloorType)e).Structure.Layers.Sum(l => l.Width) } });
                             current = Add(floor);
                             break;
                         case "layer":
-                            var layers = ((current as FloorType) ?? throw new FormatException("'layer' must follow a floortype.")).Structure.GetLayers();
-                            layers.Add(new CompoundStructureLayer(Length(t[2].Text), Enum<MaterialFunctionAssignment>(t[1].Text), new ElementId(RefId<Element>("material")))
-                                { DeckProfileId = new ElementId(RefId<FamilySymbol>("profile")) });
-                            ((FloorType)current).Structure.SetLayers(layers);
+                            var layers = ((current as FloorType) ?? throw new FormatException("'layer' must follow a floortype.")).Structure.Layers;
+                            layers.Add(new CompoundStructureLayer { Width = Length(t[2].Text), Function = Enum<MaterialFunctionAssignment>(t[1].Text),
+                                DeckProfileId = new ElementId(RefId<FamilySymbol>("profile")), LayerId = layers.Count });
                             break;
                         case "wall":
                             var wall = new Wall { Cat = BuiltInCategory.OST_Walls, LevelIdValue = RefId<Level>("level"), Loc = new LocationCurve(LineOf(Opt("line"))) };
@@ -170,14 +157,8 @@ namespace Autodesk.Revit.DB
                             current = Add(new Element { Cat = BuiltInCategory.OST_Floors, TypeElem = Ref<FloorType>("type"), LevelIdValue = RefId<Level>("level") });
                             break;
                         case "instance":
-                            Location loc = opt.ContainsKey("line") ? new LocationCurve(LineOf(Opt("line"))) : opt.ContainsKey("point") ? new LocationPoint(Point(Opt("point"))) : null;
-                            current = doc.Place(Ref<FamilySymbol>("symbol"), loc, RefId<Level>("level"), RefId<View>("view"), id);
-                            break;
-                        case "tag":
-                            var tagType = Ref<FamilySymbol>("type");
-                            var tag = new IndependentTag { Cat = tagType.Cat, TypeElem = tagType, TaggedId = Ref<Element>("element").IdValue, OwnerViewIdValue = Ref<View>("view").IdValue };
-                            current = Add(tag);
-                            tag.TagHeadPosition = opt.ContainsKey("at") ? Point(Opt("at")) : null;
+                            Location loc = opt.ContainsKey("line") ? new LocationCurve(LineOf(Opt("line"))) : new LocationPoint(Point(Opt("point")));
+                            current = doc.Place(Ref<FamilySymbol>("symbol"), loc, RefId<Level>("level"), -1, id);
                             break;
                         case "param":
                             (current ?? throw new FormatException("'param' must follow an element.")).Put(Param(line, t));
@@ -218,7 +199,6 @@ namespace Autodesk.Revit.DB
                 for (; i < line.Length && (inQuote || !char.IsWhiteSpace(line[i])); i++)
                 {
                     if (line[i] == '"') inQuote = !inQuote;
-                    else if (inQuote && line[i] == '\\' && i + 1 < line.Length) sb.Append(line[++i]);
                     else sb.Append(line[i]);
                 }
                 if (inQuote) throw new FormatException("A quote is not closed.");

@@ -32,48 +32,33 @@ namespace Autodesk.Revit.DB
         internal string Name { get; }
 
         /// <summary>The parameter name each <see cref="BuiltInParameter"/> stands for.</summary>
-        internal static string BuiltInName(BuiltInParameter p)
+        internal static readonly Dictionary<BuiltInParameter, string> BuiltInNames = new Dictionary<BuiltInParameter, string>
         {
-            switch (p)
-            {
-                case BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS: return "Comments";
-                case BuiltInParameter.ALL_MODEL_MANUFACTURER: return "Manufacturer";
-                case BuiltInParameter.ALL_MODEL_MODEL: return "Model";
-                case BuiltInParameter.ALL_MODEL_TYPE_MARK: return "Type Mark";
-                case BuiltInParameter.FLOOR_ATTR_DEFAULT_THICKNESS_PARAM: return "Default Thickness";
-                case BuiltInParameter.STRUCTURAL_BEND_DIR_ANGLE: return "Cross-Section Rotation";
-                case BuiltInParameter.WALL_HEIGHT_TYPE: return "Unconnected Height";
-                case BuiltInParameter.Z_JUSTIFICATION: return "z Justification";
-                default: return "z Offset Value";
-            }
-        }
+            [BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS] = "Comments",
+            [BuiltInParameter.ALL_MODEL_MANUFACTURER] = "Manufacturer",
+            [BuiltInParameter.ALL_MODEL_MODEL] = "Model",
+            [BuiltInParameter.ALL_MODEL_TYPE_MARK] = "Type Mark",
+            [BuiltInParameter.FLOOR_ATTR_DEFAULT_THICKNESS_PARAM] = "Default Thickness",
+            [BuiltInParameter.STRUCTURAL_BEND_DIR_ANGLE] = "Cross-Section Rotation",
+            [BuiltInParameter.WALL_HEIGHT_TYPE] = "Unconnected Height",
+            [BuiltInParameter.Z_JUSTIFICATION] = "z Justification",
+            [BuiltInParameter.Z_OFFSET_VALUE] = "z Offset Value"
+        };
 
         public Definition Definition => Shared ?? new Definition(Name, Type);
-        public ElementId Id
-        {
-            get
-            {
-                var bip = Enum.GetValues(typeof(BuiltInParameter)).Cast<BuiltInParameter>().Where(b => BuiltInName(b) == Name);
-                return bip.Any() ? new ElementId(bip.First()) : ElementId.InvalidElementId;
-            }
-        }
+        /// <summary>The built-in parameter's id, for a parameter that stands for one.</summary>
+        public ElementId Id => BuiltInNames.Where(b => b.Value == Name).Select(b => new ElementId((int)b.Key)).FirstOrDefault() ?? ElementId.InvalidElementId;
         public Guid GUID => Shared?.Guid ?? throw new InvalidOperationException("The parameter is not shared.");
         public bool IsShared => Shared != null;
         public bool HasValue => Computed != null || Value != null;
 
-        public StorageType StorageType => StorageOf(Type);
-
-        internal static StorageType StorageOf(ParameterType t)
+        public StorageType StorageType => Type switch
         {
-            switch (t)
-            {
-                case ParameterType.Text: return StorageType.String;
-                case ParameterType.Integer:
-                case ParameterType.YesNo: return StorageType.Integer;
-                case ParameterType.ElementId: return StorageType.ElementId;
-                default: return StorageType.Double;
-            }
-        }
+            ParameterType.Text => StorageType.String,
+            ParameterType.Integer or ParameterType.YesNo => StorageType.Integer,
+            ParameterType.ElementId => StorageType.ElementId,
+            _ => StorageType.Double
+        };
 
         private object Current => Computed != null ? Computed(Owner) : Value;
 
@@ -214,13 +199,6 @@ namespace Autodesk.Revit.DB
         #endregion
     }
 
-    public class ParameterSet : IEnumerable
-    {
-        private readonly List<Parameter> _items;
-        internal ParameterSet(IEnumerable<Parameter> items) { _items = items.ToList(); }
-        public IEnumerator GetEnumerator() => _items.GetEnumerator();
-    }
-
     public class Definition
     {
         internal Definition(string name, ParameterType type, Guid guid = default)
@@ -336,7 +314,8 @@ namespace Autodesk.Revit.DB
             _file.Create(Items, option.Name, d => d.Name, () => new Definition(option.Name, option.Type, Guid.NewGuid()));
     }
 
-    public class Binding
+    /// <summary>A binding of a parameter to the instances (InstanceBinding) or types (TypeBinding) of categories.</summary>
+    public abstract class Binding
     {
         internal CategorySet Categories;
         /// <summary>The bound parameter of each element, made when the element is first asked.</summary>
@@ -344,11 +323,20 @@ namespace Autodesk.Revit.DB
         internal Definition Definition;
 
         internal bool Applies(Element e) =>
-            e.Cat != null && Categories.Items.Any(c => c.Bic == e.Cat) && (e is ElementType) == (this is TypeBinding);
+            e.Cat != null && Categories.Items.Any(c => c.Bic == e.Cat) && (e is ElementType) == this is TypeBinding;
     }
 
     public class InstanceBinding : Binding { }
+
     public class TypeBinding : Binding { }
+
+    /// <summary>The parameters of an element, enumerated as Parameter objects.</summary>
+    public class ParameterSet : IEnumerable
+    {
+        private readonly IEnumerable<Parameter> _items;
+        internal ParameterSet(IEnumerable<Parameter> items) { _items = items; }
+        public IEnumerator GetEnumerator() => _items.GetEnumerator();
+    }
 
     /// <summary>
     /// Bindings of shared parameters to categories: every existing and later element of those

@@ -43,13 +43,8 @@ namespace Autodesk.Revit.DB
         public TransactionStatus Commit(FailureHandlingOptions options)
         {
             if (_status != TransactionStatus.Started) throw new InvalidOperationException("The transaction has not been started.");
-            if (_doc.SubDepth > 0) throw new InvalidOperationException("A sub-transaction is still open.");
-            if (_doc.Warnings.Any() && options.Preprocessor?.PreprocessFailures(new FailuresAccessor(_doc)) == FailureProcessingResult.ProceedWithRollBack)
-            {
-                Dispose();
-                return _status;
-            }
-            foreach (var w in _doc.Warnings) Console.WriteLine("Warning: " + w.GetDescriptionText());
+            if (_doc.Warnings.Any()) options.Preprocessor?.PreprocessFailures(new FailuresAccessor(_doc));
+            foreach (var w in _doc.Warnings) Console.WriteLine("Warning: " + w.Text);
             _doc.Open = null;
             _status = TransactionStatus.Committed;
             _doc.CommitAll();
@@ -60,7 +55,7 @@ namespace Autodesk.Revit.DB
         {
             if (_status != TransactionStatus.Started) return;
             _doc.RollBack(0);
-            _doc.SubDepth = 0;
+            _doc.Warnings.Clear();
             _doc.Open = null;
             _status = TransactionStatus.RolledBack;
         }
@@ -79,14 +74,12 @@ namespace Autodesk.Revit.DB
         {
             if (_doc.Open == null) throw new InvalidOperationException("A sub-transaction needs an open transaction.");
             _mark = _doc.Mark;
-            _doc.SubDepth++;
             return _status = TransactionStatus.Started;
         }
 
         public TransactionStatus Commit()
         {
             if (_status != TransactionStatus.Started) throw new InvalidOperationException("The sub-transaction has not been started.");
-            _doc.SubDepth--;
             return _status = TransactionStatus.Committed;
         }
 
@@ -94,7 +87,6 @@ namespace Autodesk.Revit.DB
         {
             if (_status != TransactionStatus.Started || _doc.Open == null) return;
             _doc.RollBack(_mark);
-            _doc.SubDepth--;
             _status = TransactionStatus.RolledBack;
         }
     }
@@ -114,7 +106,8 @@ namespace Autodesk.Revit.DB
         FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor);
     }
 
-    public enum FailureProcessingResult { Continue, ProceedWithCommit, ProceedWithRollBack }
+    /// <summary>The preprocessor's answer is not read: the commit goes on.</summary>
+    public enum FailureProcessingResult { Continue }
 
     /// <summary>The warnings posted in the transaction being committed.</summary>
     public class FailuresAccessor
@@ -128,20 +121,15 @@ namespace Autodesk.Revit.DB
     public class FailureMessageAccessor
     {
         private readonly FailureDefinitionId _id;
-        private readonly string _text;
-        internal FailureMessageAccessor(FailureDefinitionId id, string text) { _id = id; _text = text; }
+        internal readonly string Text;
+        internal FailureMessageAccessor(FailureDefinitionId id, string text) { _id = id; Text = text; }
         public FailureDefinitionId GetFailureDefinitionId() => _id;
-        public string GetDescriptionText() => _text;
     }
 
+    /// <summary>One object per failure, so ids compare by identity.</summary>
     public class FailureDefinitionId
     {
-        private readonly Guid _guid;
-        internal FailureDefinitionId(Guid guid) { _guid = guid; }
-        public override bool Equals(object obj) => obj is FailureDefinitionId o && o._guid == _guid;
-        public override int GetHashCode() => _guid.GetHashCode();
-        public static bool operator ==(FailureDefinitionId a, FailureDefinitionId b) => a is null ? b is null : a.Equals(b);
-        public static bool operator !=(FailureDefinitionId a, FailureDefinitionId b) => !(a == b);
+        internal FailureDefinitionId() { }
     }
 
     /// <summary>The failures the stand-in posts: CopyElements reusing a type the destination already has.</summary>
@@ -149,7 +137,7 @@ namespace Autodesk.Revit.DB
     {
         public static class CopyPasteFailures
         {
-            public static FailureDefinitionId CannotCopyDuplicates { get; } = new FailureDefinitionId(Guid.NewGuid());
+            public static FailureDefinitionId CannotCopyDuplicates { get; } = new FailureDefinitionId();
         }
     }
 }

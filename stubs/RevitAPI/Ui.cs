@@ -64,14 +64,12 @@ namespace Autodesk.Revit.UI
 
     public class UIDocument
     {
-        internal readonly List<ElementId> Shown = new List<ElementId>();
-
-        public UIDocument(Document document) { Document = document; }
+        internal UIDocument(Document document) { Document = document; }
         public Document Document { get; }
         public Autodesk.Revit.UI.Selection.Selection Selection { get; } = new Autodesk.Revit.UI.Selection.Selection();
 
-        /// <summary>Views are not drawn: the ids are only recorded.</summary>
-        public void ShowElements(ICollection<ElementId> elementIds) => Shown.AddRange(elementIds);
+        /// <summary>Views are not drawn: nothing to show.</summary>
+        public void ShowElements(ICollection<ElementId> elementIds) { }
 
         /// <summary>
         /// Reads placements from standard input, one per line as "x1 y1 z1 x2 y2 z2" (start and end
@@ -97,14 +95,9 @@ namespace Autodesk.Revit.UI
                     continue;
                 }
                 doc.Unrecorded = true;
-                FamilyInstance placed;
-                try
-                {
-                    var curve = Line.CreateBound(new XYZ(n[0], n[1], n[2]), new XYZ(n[3], n[4], n[5]));
-                    placed = doc.Place(familySymbol, new LocationCurve(curve), level?.IdValue ?? -1, -1);
-                }
-                finally { doc.Unrecorded = false; }
-                doc.Application.OnDocumentChanged(doc, new List<ElementId> { placed.Id });
+                var placed = doc.Place(familySymbol, new LocationCurve(Line.CreateBound(new XYZ(n[0], n[1], n[2]), new XYZ(n[3], n[4], n[5]))), level?.IdValue ?? -1, -1);
+                doc.Unrecorded = false;
+                doc.Application.OnDocumentChanged(new List<ElementId> { placed.Id });
             }
         }
     }
@@ -121,20 +114,15 @@ namespace Autodesk.Revit.UI
 
         public RibbonPanel CreateRibbonPanel(string panelName)
         {
-            if (_panels.Any(p => p.Name == panelName)) throw new ArgumentException($"The panel '{panelName}' already exists.");
-            var panel = new RibbonPanel(panelName);
+            var panel = new RibbonPanel();
             _panels.Add(panel);
             return panel;
         }
 
         public List<RibbonPanel> GetRibbonPanels() => _panels.ToList();
 
-        /// <summary>Records the pane; its window is not built (the provider is not called).</summary>
-        public void RegisterDockablePane(DockablePaneId id, string title, IDockablePaneProvider provider)
-        {
-            if (_app.Panes.ContainsKey(id)) throw new ArgumentException("A dockable pane with this id is already registered.");
-            _app.Panes[id] = new DockablePane(title);
-        }
+        /// <summary>Records the pane's id; its window is not built (the provider is not called).</summary>
+        public void RegisterDockablePane(DockablePaneId id, string title, IDockablePaneProvider provider) => _app.Panes.Add(id);
 
         public DockablePane GetDockablePane(DockablePaneId id) => DockablePane.Of(_app, id);
     }
@@ -142,8 +130,7 @@ namespace Autodesk.Revit.UI
     public class RibbonPanel
     {
         private readonly List<PushButtonData> _items = new List<PushButtonData>();
-        internal RibbonPanel(string name) { Name = name; }
-        public string Name { get; }
+        internal RibbonPanel() { }
         public PushButtonData AddItem(PushButtonData itemData)
         {
             _items.Add(itemData);
@@ -170,27 +157,24 @@ namespace Autodesk.Revit.UI
 
     public class DockablePaneId
     {
-        public DockablePaneId(Guid value) { Guid = value; }
-        public Guid Guid { get; }
-        public override bool Equals(object obj) => obj is DockablePaneId o && o.Guid == Guid;
-        public override int GetHashCode() => Guid.GetHashCode();
+        private readonly Guid _guid;
+        public DockablePaneId(Guid value) { _guid = value; }
+        public override bool Equals(object obj) => obj is DockablePaneId o && o._guid == _guid;
+        public override int GetHashCode() => _guid.GetHashCode();
     }
 
-    /// <summary>A registered pane; showing and hiding only set its state.</summary>
+    /// <summary>A registered pane; its window is not built, so showing and hiding change nothing.</summary>
     public class DockablePane
     {
-        private bool _shown;
-        internal DockablePane(string title) { Title = title; }
-        internal string Title { get; }
-        public void Show() => _shown = true;
-        public void Hide() => _shown = false;
-        public bool IsShown() => _shown;
+        private DockablePane() { }
+        public void Show() { }
+        public void Hide() { }
 
         internal static DockablePane Of(Application app, DockablePaneId id) =>
-            app.Panes.TryGetValue(id, out var pane) ? pane : throw new ArgumentException("No dockable pane is registered with this id.");
+            app.Panes.Contains(id) ? new DockablePane() : throw new ArgumentException("No dockable pane is registered with this id.");
     }
 
-    public enum DockPosition { Top, Left, Right, Bottom, Floating, Tabbed }
+    public enum DockPosition { Right }
 
     public class DockablePaneState
     {
@@ -211,22 +195,19 @@ namespace Autodesk.Revit.UI
 
     #region External events
 
-    public enum ExternalEventRequest { Accepted, Pending, Denied, TimedOut }
+    public enum ExternalEventRequest { Accepted }
 
-    /// <summary>Raise runs the handler at once, under the UI application current at creation (or now).</summary>
+    /// <summary>Raise runs the handler at once, under the latest UI application made.</summary>
     public class ExternalEvent
     {
         private readonly IExternalEventHandler _handler;
-        private readonly UIApplication _app = UIApplication.Current;
         private ExternalEvent(IExternalEventHandler handler) { _handler = handler; }
 
         public static ExternalEvent Create(IExternalEventHandler handler) => new ExternalEvent(handler);
 
         public ExternalEventRequest Raise()
         {
-            var app = _app ?? UIApplication.Current;
-            if (app == null) return ExternalEventRequest.Denied;
-            _handler.Execute(app);
+            _handler.Execute(UIApplication.Current);
             return ExternalEventRequest.Accepted;
         }
     }
@@ -235,58 +216,50 @@ namespace Autodesk.Revit.UI
 
     #region Task dialog
 
-    public enum TaskDialogResult { None, Ok, Cancel, Retry, Yes, No, Close, CommandLink1, CommandLink2, CommandLink3, CommandLink4 }
-    public enum TaskDialogCommandLinkId { CommandLink1, CommandLink2, CommandLink3, CommandLink4 }
-
-    [Flags]
-    public enum TaskDialogCommonButtons { None = 0, Ok = 1, Yes = 2, No = 4, Cancel = 8, Retry = 16, Close = 32 }
+    public enum TaskDialogResult { Ok, Cancel, Close, CommandLink1, CommandLink2, CommandLink3 }
+    public enum TaskDialogCommandLinkId { CommandLink1, CommandLink2, CommandLink3 }
+    public enum TaskDialogCommonButtons { None, Ok }
 
     /// <summary>
-    /// Show prints the title, instruction, content, the command links numbered 1..n and the
-    /// common buttons in brackets, then reads a line from standard input: a link number or a
-    /// button name (an empty line takes DefaultButton if one is set; anything else is asked
-    /// again). End of input means Cancel. A dialog offering no choice (no links, at most an OK or
-    /// Close button) only prints and returns.
+    /// Show prints the title, instruction, content and the command links numbered 1..n, then reads
+    /// a link number from standard input (anything else is asked again); end of input means Cancel.
+    /// A dialog without links offers no choice: it prints its button, [Ok] or else [Close], and
+    /// returns that.
     /// </summary>
     public class TaskDialog : IDisposable
     {
         private readonly string _title;
-        private readonly List<Tuple<TaskDialogCommandLinkId, string>> _links = new List<Tuple<TaskDialogCommandLinkId, string>>();
+        private readonly List<(TaskDialogCommandLinkId Id, string Text)> _links = new List<(TaskDialogCommandLinkId, string)>();
 
         public TaskDialog(string title) { _title = title; }
 
         public TaskDialogCommonButtons CommonButtons { get; set; }
         public TaskDialogResult DefaultButton { get; set; }
-        public bool TitleAutoPrefix { get; set; } = true;
+        public bool TitleAutoPrefix { get; set; }
         public string MainContent { get; set; } = "";
         public string MainInstruction { get; set; } = "";
 
-        public void AddCommandLink(TaskDialogCommandLinkId id, string mainContent) => _links.Add(Tuple.Create(id, mainContent));
+        public void AddCommandLink(TaskDialogCommandLinkId id, string mainContent) => _links.Add((id, mainContent));
 
         public TaskDialogResult Show()
         {
-            var buttons = Enum.GetValues(typeof(TaskDialogCommonButtons)).Cast<TaskDialogCommonButtons>()
-                .Where(b => b != TaskDialogCommonButtons.None && CommonButtons.HasFlag(b)).Select(b => b.ToString()).ToList();
             Console.WriteLine($"== {_title} ==");
             if (!string.IsNullOrEmpty(MainInstruction)) Console.WriteLine(MainInstruction);
             if (!string.IsNullOrEmpty(MainContent)) Console.WriteLine(MainContent);
-            for (var i = 0; i < _links.Count; i++) Console.WriteLine($"  {i + 1}. {_links[i].Item2}");
-            if (_links.Count == 0 && buttons.Count <= 1 && !buttons.Except(new[] { "Ok", "Close" }).Any())
+            for (var i = 0; i < _links.Count; i++) Console.WriteLine($"  {i + 1}. {_links[i].Text}");
+            if (_links.Count == 0)
             {
-                Console.WriteLine($"[{(buttons.Count == 0 ? "Close" : buttons[0])}]");
-                return buttons.Count == 0 ? TaskDialogResult.Close : (TaskDialogResult)Enum.Parse(typeof(TaskDialogResult), buttons[0]);
+                var button = CommonButtons == TaskDialogCommonButtons.Ok ? TaskDialogResult.Ok : TaskDialogResult.Close;
+                Console.WriteLine($"[{button}]");
+                return button;
             }
-            if (buttons.Count > 0) Console.WriteLine("[" + string.Join("] [", buttons) + "]");
             while (true)
             {
                 Console.Write("Choice: ");
-                var answer = Console.In.ReadLine()?.Trim();
+                var answer = Console.In.ReadLine();
                 if (answer == null) return TaskDialogResult.Cancel;
-                if (answer.Length == 0 && DefaultButton != TaskDialogResult.None) return DefaultButton;
-                if (int.TryParse(answer, out var n) && n >= 1 && n <= _links.Count)
-                    return (TaskDialogResult)Enum.Parse(typeof(TaskDialogResult), _links[n - 1].Item1.ToString());
-                var button = buttons.FirstOrDefault(b => b.Equals(answer, StringComparison.OrdinalIgnoreCase));
-                if (button != null) return (TaskDialogResult)Enum.Parse(typeof(TaskDialogResult), button);
+                if (int.TryParse(answer.Trim(), out var n) && n >= 1 && n <= _links.Count)
+                    return TaskDialogResult.CommandLink1 + (int)_links[n - 1].Id;
             }
         }
 

@@ -17,12 +17,7 @@ namespace Autodesk.Revit.UI
 
     public class DockablePaneProviderData
     {
-        private object _element;
-        public FrameworkElement FrameworkElement
-        {
-            get => (FrameworkElement)_element;
-            set => _element = value;
-        }
+        public FrameworkElement FrameworkElement { get; set; }
         public DockablePaneState InitialState { get; set; }
     }
 }
