@@ -3,11 +3,10 @@ using System.Collections.Generic;
 namespace BimLibrary
 {
     /// <summary>
-    /// A part of a joist mark, named as the shop names it (TC1, W3, BPL, EM1...).
+    /// A part of a joist mark. Nothing reads a part through it, so it declares no member.
     /// </summary>
     public interface IJoistPart
     {
-        string PartName { get; set; }
     }
 
     /// <summary>

@@ -40,12 +40,11 @@ namespace BimLibrary
 
         #region public enums
         /// <summary>
-        /// A strut between two joists, or between a joist and a wall or beam.
+        /// The kind of strut, which its mark records too (JoistStrutMark.StrutType).
         /// </summary>
         public enum StrutType
         {
             JoistStrut,
-            WallStrut,
         }
         #endregion
     }

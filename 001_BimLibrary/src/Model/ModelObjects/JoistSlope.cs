@@ -1,5 +1,3 @@
-using System;
-
 namespace BimLibrary.Model.ModelObjects
 {
     /// <summary>
@@ -9,8 +7,7 @@ namespace BimLibrary.Model.ModelObjects
     {
         internal JoistSlope(Point3d start, Point3d end)
         {
-            double run = Math.Sqrt(Math.Pow(end.X - start.X, 2) + Math.Pow(end.Y - start.Y, 2));
-            Rate = (end.Z - start.Z) / run;
+            Rate = (end.Z - start.Z) / start.ToPoint2d().DistanceTo(end.ToPoint2d());
         }
 
         /// <summary>

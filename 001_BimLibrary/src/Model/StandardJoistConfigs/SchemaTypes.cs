@@ -15,7 +15,7 @@ namespace BimLibrary.Model.StandardJoistConfigs
     /// </summary>
     public abstract class SchemaTypeElement : XTypedElement, IXMetaData
     {
-        internal const string Namespace = "BimLibrary.Model.StandardJoistConfigs";
+        private const string Namespace = "BimLibrary.Model.StandardJoistConfigs";
 
         /// <summary>
         /// Every child of these types holds a simple value, so none needs a typed wrapper.
