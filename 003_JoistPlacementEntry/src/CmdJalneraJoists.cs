@@ -23,11 +23,6 @@ namespace JoistPlacement.Entry
 		{
 			try
 			{
-				if (!clsRevitVersion.Is2016(commandData))
-				{
-					return Result.Cancelled;
-				}
-
 				AppMain.Settings = new clsSettings(commandData);
 				new JoistLoadSchedules(AppMain.Settings.UiDoc);
 				return Result.Succeeded;
@@ -53,11 +48,6 @@ namespace JoistPlacement.Entry
 		{
 			try
 			{
-				if (!clsRevitVersion.Is2016(commandData))
-				{
-					return Result.Cancelled;
-				}
-
 				AppMain.Settings = new clsSettings(commandData);
 				// Only selected joists of a Jalnera family are edited. With none, the window places
 				// new joists.
@@ -119,32 +109,6 @@ namespace JoistPlacement.Entry
 					t.Commit();
 				}
 			}
-		}
-	}
-
-	/// <summary>
-	/// The release check the commands make first.
-	/// </summary>
-	internal static class clsRevitVersion
-	{
-		/// <summary>
-		/// A substring match on the host's version name. Any other release gets the dialog and
-		/// false.
-		/// </summary>
-		internal static bool Is2016(ExternalCommandData commandData)
-		{
-			if (commandData.Application.Application.VersionName.Contains("2016"))
-			{
-				return true;
-			}
-			using (var dialog = new TaskDialog("Cannot Continue"))
-			{
-				dialog.TitleAutoPrefix = false;
-				dialog.MainInstruction = "Incompatible Revit Version";
-				dialog.MainContent = "This Add-In was built for Revit 2016, please contact Jalnera for assistance...";
-				dialog.Show();
-			}
-			return false;
 		}
 	}
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
+using JoistPlacement.Data;
 using JoistPlacement.Entry;
 using Xunit;
 
@@ -33,6 +34,18 @@ namespace JoistPlacement.Tests
             {
                 File.Delete(path);
             }
+        }
+
+        /// <summary>
+        /// Opens the model, selects the elements of those ids and makes the settings as a command
+        /// does first; returns the document.
+        /// </summary>
+        public static Document Start(string model, params int[] selected)
+        {
+            var uiApp = Open(model);
+            uiApp.ActiveUIDocument.Selection.SetElementIds(selected.Select(i => new ElementId(i)).ToList());
+            AppMain.Settings = new clsSettings(new ExternalCommandData(uiApp));
+            return uiApp.ActiveUIDocument.Document;
         }
 
         /// <summary>

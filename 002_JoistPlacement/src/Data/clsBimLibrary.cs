@@ -23,11 +23,6 @@ namespace JoistPlacement.Data
     public class clsBimLibrary
     {
         #region Fields
-        /// <summary>
-        /// Revit lengths are in feet, BimLibrary's in inches.
-        /// </summary>
-        private const double InchesPerFoot = 12.0;
-
         private readonly string _modelFileName;
         private readonly Guid _id;
         private readonly BIMModel _model = new BIMModel();
@@ -152,12 +147,12 @@ namespace JoistPlacement.Data
 
         private static double Inches(Element e, string parameterName)
         {
-            return clsGlobals.GetValueDouble(e.LookupParameter(parameterName)) * InchesPerFoot;
+            return clsGlobals.ConvertFtToIn(clsGlobals.GetValueDouble(e.LookupParameter(parameterName)));
         }
 
         private static BimLibrary.Point3d ToInches(XYZ p)
         {
-            return new BimLibrary.Point3d(p.X * InchesPerFoot, p.Y * InchesPerFoot, p.Z * InchesPerFoot);
+            return new BimLibrary.Point3d(clsGlobals.ConvertFtToIn(p.X), clsGlobals.ConvertFtToIn(p.Y), clsGlobals.ConvertFtToIn(p.Z));
         }
 
         private static bool IsJalnera(Element e)
@@ -225,7 +220,7 @@ namespace JoistPlacement.Data
                             new XAttribute("Id", e.Id.IntegerValue),
                             new XAttribute("Family", type?.FamilyName ?? string.Empty),
                             new XAttribute("Type", type?.Name ?? string.Empty),
-                            e.Location is LocationCurve lc ? new XAttribute("Length", lc.Curve.Length * InchesPerFoot) : null);
+                            e.Location is LocationCurve lc ? new XAttribute("Length", clsGlobals.ConvertFtToIn(lc.Curve.Length)) : null);
                     })));
         }
 

@@ -701,7 +701,7 @@ namespace JoistPlacement.Data
         public void SetJalneraMarkParameter()
         {
             FilteredElementCollector fec = new FilteredElementCollector(_doc);
-            fec.OfCategory(BuiltInCategory.OST_StructuralFraming);
+            fec.OfCategory(BuiltInCategory.OST_StructConnectionSymbols);
             fec.OfClass(typeof (FamilyInstance));
             string initialStr = "J";
             int counterJoist = 1;

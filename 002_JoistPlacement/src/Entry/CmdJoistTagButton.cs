@@ -76,7 +76,7 @@ namespace JoistPlacement.Entry
             var view = doc.ActiveView;
             // Both lists hold only framing with a straight location line.
             var joists = (selectedJoistsOnly ? AppMain.Settings.JoistsSelected : AppMain.Settings.JoistsInView)
-                .Where(j => doc.GetElement(j.GetTypeId()) is FamilySymbol fs && fs.Family.Name.ToLower().Contains("jalnera"))
+                .Where(j => j.Symbol.Family.Name.ToLower().Contains("jalnera"))
                 .ToList();
             if (joists.Count == 0)
             {
@@ -116,7 +116,6 @@ namespace JoistPlacement.Entry
                 foreach (var joist in joists)
                 {
                     var line = (Line)((LocationCurve)joist.Location).Curve;
-                    var symbol = (FamilySymbol)doc.GetElement(joist.GetTypeId());
                     for (var end = 1; end <= 2; end++)
                     {
                         foreach (var kind in end == 1 ? end1Tags : end2Tags)
@@ -125,7 +124,7 @@ namespace JoistPlacement.Entry
 
                             var point = kind == "seat"
                                 ? clsGlobals.getTagPositionSeat(line, view.Scale, joist, end, false)
-                                : clsGlobals.getTagPositionEnds(line, view.Scale, joist, end, 0, kind, symbol);
+                                : clsGlobals.getTagPositionEnds(line, view.Scale, joist, end, 0, kind, joist.Symbol);
                             if (placed.TryGetValue(joist.Id.IntegerValue + ":" + tagType.Id.IntegerValue, out var helper))
                             {
                                 if (updateTagPositions) ((IndependentTag)doc.GetElement(helper.TagId)).TagHeadPosition = point;

@@ -152,8 +152,6 @@ namespace JoistPlacement.ViewModels
         {
             FenvenorDeck.DeckType = DisplayNewProfileName;
             OnPropertyChanged(propertyName);
-            OnPropertyChanged(nameof(DisplayNewProfileName));
-            OnPropertyChanged(nameof(NewTypeName));
         }
         #endregion
     }

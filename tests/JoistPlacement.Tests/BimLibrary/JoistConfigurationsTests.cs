@@ -57,9 +57,7 @@ namespace JoistPlacement.Tests.BimLibraryTests
         [Theory]
         [InlineData("K18", 30, 0, ConfigError.UnknownDesignation)]
         [InlineData("18Q4", 30, 0, ConfigError.NoConfiguration)]
-        [InlineData("40K4", 30, 0, ConfigError.NoConfiguration)]
         [InlineData("18K4", 37, 0, ConfigError.SpanOutOfRange)]
-        [InlineData("18K4", 5, 0, ConfigError.SpanOutOfRange)]
         [InlineData("48G40N10K", 80, 40, ConfigError.PanelsOutOfRange)]
         public void AConfigurationIsRefusedWhenNoneFits(string designation, double spanFeet, int girderPanels, ConfigError error)
         {

@@ -38,9 +38,7 @@ layer Structure 2
         /// <summary>As CmdDeck does before its window: the settings, a new deck and its view model.</summary>
         private static (Document Doc, clsViewModelDeckConfig Vm) Open(bool isDradavan)
         {
-            var uiApp = TestModels.Open(Model);
-            AppMain.Settings = new clsSettings(new ExternalCommandData(uiApp));
-            return (uiApp.ActiveUIDocument.Document, new clsViewModelDeckConfig(new clsDeck(), isDradavan));
+            return (TestModels.Start(Model), new clsViewModelDeckConfig(new clsDeck(), isDradavan));
         }
 
         private static string Param(Element e, string name) => e.LookupParameter(name)?.AsString();

@@ -72,17 +72,22 @@ instance 102 symbol=21 line=30,0,20,30,10,20
         private static (Result Result, string Printed) Create(UIApplication uiApp, bool selected = false, bool manualScale = false,
             bool autoScale = true, bool tag = true, bool dimension = true, bool lineLoadHeight = false, string loadHeight = "", string scaleLine = "")
         {
+            var commandData = new ExternalCommandData(uiApp);
+            AppMain.Settings = new clsSettings(commandData);
+            var message = "";
+            return Printing(() => new CmdDynamicLoadDiagram().CreateLoadDiagram(commandData, selected, manualScale, autoScale, tag, dimension,
+                false, lineLoadHeight, loadHeight, scaleLine, ref message));
+        }
+
+        /// <summary>Runs the code and returns its result with what it printed (the dialogs).</summary>
+        private static (Result Result, string Printed) Printing(Func<Result> run)
+        {
             var output = Console.Out;
             var printed = new StringWriter();
             Console.SetOut(printed);
             try
             {
-                var commandData = new ExternalCommandData(uiApp);
-                AppMain.Settings = new clsSettings(commandData);
-                var message = "";
-                var result = new CmdDynamicLoadDiagram().CreateLoadDiagram(commandData, selected, manualScale, autoScale, tag, dimension,
-                    false, lineLoadHeight, loadHeight, scaleLine, ref message);
-                return (result, printed.ToString());
+                return (run(), printed.ToString());
             }
             finally
             {
@@ -203,7 +208,7 @@ instance 102 symbol=21 line=30,0,20,30,10,20
 
             Assert.Equal(Result.Cancelled, result);
             Assert.Contains(reason, printed);
-            Assert.Empty(new FilteredElementCollector(doc).OfClass(typeof(Family)).Where(f => f.Name.Contains("Load")));
+            Assert.DoesNotContain(new FilteredElementCollector(doc).OfClass(typeof(Family)), f => f.Name.Contains("Load"));
         }
 
         /// <summary>The version check reads "2017", so under Revit 2016 the command stops before its window.</summary>
@@ -212,19 +217,16 @@ instance 102 symbol=21 line=30,0,20,30,10,20
         {
             var uiApp = Open(Model);
             var version = Environment.GetEnvironmentVariable("REVIT_VERSION_NAME");
-            var output = Console.Out;
-            var printed = new StringWriter();
             Environment.SetEnvironmentVariable("REVIT_VERSION_NAME", "Autodesk Revit 2016");
-            Console.SetOut(printed);
             try
             {
                 var message = "";
-                Assert.Equal(Result.Cancelled, new CmdDynamicLoadDiagram().Execute(new ExternalCommandData(uiApp), ref message, new ElementSet()));
-                Assert.Contains("This Add-in was build for Revit 2017", printed.ToString());
+                var (result, printed) = Printing(() => new CmdDynamicLoadDiagram().Execute(new ExternalCommandData(uiApp), ref message, new ElementSet()));
+                Assert.Equal(Result.Cancelled, result);
+                Assert.Contains("This Add-in was build for Revit 2017", printed);
             }
             finally
             {
-                Console.SetOut(output);
                 Environment.SetEnvironmentVariable("REVIT_VERSION_NAME", version);
             }
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.UI;
 using JoistPlacement.Data;
 using JoistPlacement.Entry;
 using JoistPlacement.Utility;
@@ -45,29 +44,11 @@ symbol 31 ""Standard""
 
         private static readonly Dictionary<string, string> Profile12K3 = new Dictionary<string, string> { ["Name"] = "12K3", ["Depth"] = "12" };
 
-        private static Document Open()
-        {
-            var uiApp = TestModels.Open(Model);
-            AppMain.Settings = new clsSettings(new ExternalCommandData(uiApp));
-            return uiApp.ActiveUIDocument.Document;
-        }
-
         private static List<FamilyInstance> Joists(Document doc, string family) =>
             new FilteredElementCollector(doc).OfClass(typeof(FamilyInstance)).Cast<FamilyInstance>().Where(j => j.Symbol.FamilyName == family).ToList();
 
-        private static void PlaceOrUpdate(clsJalneraJoist joist, List<FamilyInstance> edits, bool system, string answers)
-        {
-            var input = Console.In;
-            Console.SetIn(new StringReader(answers));
-            try
-            {
-                CmdJalneraJoists.PlaceOrUpdate(joist, edits, system);
-            }
-            finally
-            {
-                Console.SetIn(input);
-            }
-        }
+        private static void PlaceOrUpdate(clsJalneraJoist joist, List<FamilyInstance> edits, bool system, string answers) =>
+            TestModels.Answering(answers, () => { CmdJalneraJoists.PlaceOrUpdate(joist, edits, system); return 0; });
 
         /// <summary>
         /// Two 12K3 joists placed between the girders, as the window hands them on for new joists:
@@ -80,7 +61,7 @@ symbol 31 ""Standard""
         [InlineData(true, 22.0)]
         public void PlacesNewJoists(bool system, double end2Height)
         {
-            var doc = Open();
+            var doc = TestModels.Start(Model);
             var instParams = new JoistInstParams();
             instParams.SetDefaultValues("Jalnera K", Profile12K3, false);
             instParams.TotalLoad = "400";
@@ -115,7 +96,7 @@ symbol 31 ""Standard""
         [Fact]
         public void UpdatesTheSelectedJoists()
         {
-            var doc = Open();
+            var doc = TestModels.Start(Model);
             var edits = Joists(doc, "Jalnera Joist");
             var editParams = new clsJoistOperations(doc, AppMain.Settings.App, AppMain.Settings.UiDoc).GetJoistInstParams(edits.Select(j => j.Id).ToList());
             editParams[0].TotalLoad = "350";

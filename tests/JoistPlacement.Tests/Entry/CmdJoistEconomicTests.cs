@@ -77,14 +77,6 @@ instance 103 symbol=21 level=1 line=0,15,20,20.5,15,20
             return completed;
         }
 
-        private static Document Open(string model)
-        {
-            var uiApp = TestModels.Open(model);
-            // As CmdJoistEconomic does before it shows and refreshes the pane.
-            AppMain.Settings = new clsSettings(new ExternalCommandData(uiApp));
-            return uiApp.ActiveUIDocument.Document;
-        }
-
         private static string Type(Element e) => $"{((FamilySymbol)e.Document.GetElement(e.GetTypeId())).FamilyName}: {e.Name}";
 
         /// <summary>
@@ -95,7 +87,7 @@ instance 103 symbol=21 level=1 line=0,15,20,20.5,15,20
         [Fact]
         public void CheckedRowsTakeTheirEconomicTypeAndAreMarkedAndTagged()
         {
-            var doc = Open(Model);
+            var doc = TestModels.Start(Model);
             var vm = new clsViewModelEconomic();
             Refresh(vm);
             Assert.Equal(new[] { "18K4 12K3", "18K4 12K3", "24K6 22K6", "W12X26 12K3" }, vm.Joists.Select(x => $"{x.CurrentType} {x.JoistEconomicSelected.Designation}"));
@@ -126,7 +118,7 @@ instance 103 symbol=21 level=1 line=0,15,20,20.5,15,20
         [Fact]
         public void NoJoistsGiveNoRowsAndChangeNothing()
         {
-            var doc = Open(@"
+            var doc = TestModels.Start(@"
 level 1 ""Roof"" elevation=20
 view 2 ""Roof"" type=FloorPlan level=1 active
 family 10 ""W Shapes"" category=StructuralFraming

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.UI;
 using JoistPlacement.Data;
 using JoistPlacement.Entry;
 using Newtonsoft.Json;
@@ -47,12 +46,10 @@ param ""PreConfigured_Checked"" YesNo Yes
 
         private static Document Open(string model, params int[] selected)
         {
-            var uiApp = TestModels.Open(model);
-            uiApp.ActiveUIDocument.Selection.SetElementIds(selected.Select(i => new ElementId(i)).ToList());
-            AppMain.Settings = new clsSettings(new ExternalCommandData(uiApp));
+            var doc = TestModels.Start(model, selected);
             // The choice is saved here rather than in the user's settings.
             AppMain.Settings.SavedSettingsPath = Path.Combine(Path.GetTempPath(), nameof(CmdJoistInsertTests));
-            return uiApp.ActiveUIDocument.Document;
+            return doc;
         }
 
         /// <summary>The joist as form_Joist hands it on.</summary>

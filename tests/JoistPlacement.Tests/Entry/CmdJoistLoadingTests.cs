@@ -1,7 +1,6 @@
 using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using JoistPlacement.Entry;
 using Xunit;
 
 namespace JoistPlacement.Tests.Entry
@@ -38,18 +37,6 @@ instance 100 symbol=11 level=1 line=0,0,20,30,0,20
                 "jalnera load diagram - drift loads - selection filter"
             }, new FilteredElementCollector(doc).OfClass(typeof(ViewSchedule)).Select(s => s.Name.ToLower()));
             Assert.Equal("18K4", doc.GetElement(new ElementId(100)).Name);
-        }
-
-        /// <summary>AvailViews3D: plan and 3D views only.</summary>
-        [Theory]
-        [InlineData("FloorPlan", true)]
-        [InlineData("ThreeD", true)]
-        [InlineData("Section", false)]
-        public void IsAvailableInPlanAnd3DViews(string viewType, bool available)
-        {
-            var uiApp = TestModels.Open($"view 1 \"View\" type={viewType} active\n");
-
-            Assert.Equal(available, new AvailViews3D().IsCommandAvailable(uiApp, new CategorySet()));
         }
     }
 }

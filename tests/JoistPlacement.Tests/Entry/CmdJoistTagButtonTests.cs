@@ -1,7 +1,6 @@
 using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using JoistPlacement.Data;
 using JoistPlacement.Entry;
 using Xunit;
 
@@ -32,14 +31,6 @@ instance 101 symbol=11 line=0,5,20,30,5,20
 instance 102 symbol=21 line=30,0,20,30,10,20
 ";
 
-        private static Document Open(string model, params int[] selected)
-        {
-            var uiApp = TestModels.Open(model);
-            uiApp.ActiveUIDocument.Selection.SetElementIds(selected.Select(i => new ElementId(i)).ToList());
-            AppMain.Settings = new clsSettings(new ExternalCommandData(uiApp));
-            return uiApp.ActiveUIDocument.Document;
-        }
-
         private static IndependentTag[] Tags(Document doc) =>
             new FilteredElementCollector(doc, doc.ActiveView.Id).OfClass(typeof(IndependentTag)).Cast<IndependentTag>().ToArray();
 
@@ -53,7 +44,7 @@ instance 102 symbol=21 line=30,0,20,30,10,20
         [InlineData(true, 0.0)]
         public void TagsTheChosenEndsOnceAndMovesThemOnRequest(bool updateTagPositions, double tcx1X)
         {
-            var doc = Open(Model);
+            var doc = TestModels.Start(Model);
             var message = "";
 
             Assert.Equal(Result.Succeeded, new CmdJoistTagButton().PlaceEndTags(new[] { "TCX", "seat" }, new[] { "TCX", "BCX", "seat" }, false, false, ref message));
@@ -81,7 +72,7 @@ instance 102 symbol=21 line=30,0,20,30,10,20
         [InlineData(false, "Please ensure that there is at least one Jalnera joist in the view and try again.")]
         public void WithoutJalneraJoistsCancelsWithTheMessage(bool selectedJoistsOnly, string expected)
         {
-            var doc = Open(Model.Replace("symbol=11", "symbol=21"), 100);
+            var doc = TestModels.Start(Model.Replace("symbol=11", "symbol=21"), 100);
             var message = "";
 
             var result = new CmdJoistTagButton().PlaceEndTags(new[] { "TCX" }, new[] { "TCX" }, false, selectedJoistsOnly, ref message);

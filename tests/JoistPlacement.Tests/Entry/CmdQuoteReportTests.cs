@@ -51,15 +51,14 @@ floor 107 type=40 level=1
         [Fact]
         public void WritesTheJobTheMarksAndTheOtherElements()
         {
-            var uiApp = TestModels.Open(Model);
-            AppMain.Settings = new clsSettings(new ExternalCommandData(uiApp));
+            var doc = TestModels.Start(Model);
             var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
             try
             {
                 new CmdQuoteReport().SaveQuoteReport(new clsJobInfo { JobName = "Warehouse", JobNumber = "24-117", Customer = "Acme" }, path);
 
                 var report = XElement.Load(path);
-                Assert.Equal(Path.GetFileName(uiApp.ActiveUIDocument.Document.PathName), (string)report.Attribute("Model"));
+                Assert.Equal(Path.GetFileName(doc.PathName), (string)report.Attribute("Model"));
                 var job = report.Element("Job");
                 Assert.Equal(new[] { "Warehouse", "24-117", "Acme", "" }, new[] { "JobName", "JobNumber", "Customer", "Contact" }.Select(a => (string)job.Attribute(a)));
                 Assert.Equal(new[] { "J1 2 18K4", "J2 1 24K6", "G1 1 48G8N10K" }, report.Element("Marks").Elements()
@@ -69,7 +68,7 @@ floor 107 type=40 level=1
                 Assert.Equal("106", (string)report.Element("Walls").Elements().Single().Attribute("Id"));
                 var deck = report.Element("Decks").Elements().Single();
                 Assert.Equal("107 Roof Deck", $"{deck.Attribute("Id").Value} {deck.Attribute("Type").Value}");
-                Assert.Null(uiApp.ActiveUIDocument.Document.GetElement(new ElementId(100)).LookupParameter("JalneraMark").AsString());
+                Assert.Null(doc.GetElement(new ElementId(100)).LookupParameter("JalneraMark").AsString());
             }
             finally
             {
