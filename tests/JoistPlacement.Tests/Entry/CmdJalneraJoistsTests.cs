@@ -62,10 +62,10 @@ symbol 31 ""Standard""
         public void PlacesNewJoists(bool system, double end2Height)
         {
             var doc = TestModels.Start(Model);
-            var instParams = new JoistInstParams();
+            var instParams = new JoistInstParams { Profile = Profile12K3 };
             instParams.SetDefaultValues("Jalnera K", Profile12K3, false);
             instParams.TotalLoad = "400";
-            var joist = new clsJalneraJoist("Jalnera K", "12K3", Profile12K3, true, false)
+            var joist = new clsJalneraJoist("Jalnera K", instParams.Designation, Profile12K3, true, false)
             {
                 joistsInstParam = instParams, joistsInstParams = new List<JoistInstParams>(), joistInstances = new List<FamilyInstance>()
             };
@@ -77,7 +77,7 @@ symbol 31 ""Standard""
             Assert.Equal(2, placed.Count);
             Assert.All(placed, j =>
             {
-                Assert.Equal("12K3", j.Name);
+                Assert.Equal("12K3 400", j.Name);
                 Assert.Equal(1.0, j.Symbol.LookupParameter("Depth").AsDouble(), 6);
                 Assert.Equal("0' - 2 1/2\"", j.LookupParameter("End1 Seat Depth").AsValueString());
                 Assert.Equal(400, j.LookupParameter("Total Load").AsDouble());
