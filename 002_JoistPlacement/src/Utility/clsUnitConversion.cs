@@ -9,8 +9,9 @@ namespace JoistPlacement.Utility
     /// optional leading minus that negates the whole length (- 6", -1' - 6"), then feet marked
     /// with ' and/or inches with an optional ". A number without a mark means inches, so "6" and
     /// 6" are the same length. Numbers may be decimal (2.5) or carry a fraction (2 1/2, 1/2);
-    /// a point is the decimal separator whatever the culture. Any other text throws a
-    /// FormatException, which the callers catch.
+    /// a point is the decimal separator whatever the culture. For any other text StringToInches
+    /// and DisplayFormat throw a FormatException, which their callers catch, and
+    /// CalculateDoubleLength gives 0.
     /// </summary>
     public static class clsUnitConversion
     {
@@ -20,11 +21,19 @@ namespace JoistPlacement.Utility
             @"^\s*(?<neg>-)?\s*(?:(?<ft>" + Number + @")\s*'\s*-?\s*)?(?:(?<in>" + Number + @")\s*""?)?\s*$");
 
         /// <summary>
-        /// The length in feet: 1' - 6" gives 1.5, and "6" (inches) gives 0.5.
+        /// The length in feet: 1' - 6" gives 1.5, and "6" (inches) gives 0.5. Text that holds no
+        /// length (empty or unreadable) gives 0, so the callers' own checks answer it.
         /// </summary>
         public static double CalculateDoubleLength(string text)
         {
-            return StringToInches(text) / 12.0;
+            try
+            {
+                return StringToInches(text) / 12.0;
+            }
+            catch (FormatException)
+            {
+                return 0;
+            }
         }
 
         /// <summary>

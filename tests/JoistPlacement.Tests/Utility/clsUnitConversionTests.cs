@@ -42,7 +42,7 @@ namespace JoistPlacement.Tests.Utility
         {
             Assert.Throws<FormatException>(() => clsUnitConversion.DisplayFormat(text));
             Assert.Throws<FormatException>(() => clsUnitConversion.RewriteImperialString(text));
-            Assert.Throws<FormatException>(() => clsUnitConversion.CalculateDoubleLength(text));
+            Assert.Equal(0, clsUnitConversion.CalculateDoubleLength(text));
             Assert.Throws<FormatException>(() => clsUnitConversion.StringToInches(text));
         }
     }
