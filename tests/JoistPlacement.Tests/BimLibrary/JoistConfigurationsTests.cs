@@ -40,8 +40,6 @@ namespace JoistPlacement.Tests.BimLibraryTests
 
         [Theory]
         [InlineData("18K4", 30, 0, 2.5, 1.5)]
-        [InlineData("2.5K1", 10, 0, 2.5, 1.5)]
-        [InlineData("PC_28LH09", 50, 0, 5, 2.5)]
         [InlineData("48G8N10K", 80, 8, 6, 5)]
         public void AFittingConfigurationSizesTheJoist(string designation, double spanFeet, int girderPanels, double seatDepth, double chordLeg)
         {

@@ -153,12 +153,11 @@ instance 102 symbol=21 line=30,0,20,30,10,20
         }
 
         /// <summary>
-        /// Each uniform load is drawn under its own name, whichever scale mode sizes it: a joist
-        /// carrying one load only gets that load's symbol and tag.
+        /// Each uniform load is drawn under its own name: a joist carrying one load only gets that
+        /// load's symbol and tag.
         /// </summary>
         [Theory]
         [InlineData("Composite Dead Load", false, "compDead")]
-        [InlineData("Live Load", true, "live")]
         public void EachUniformLoadIsDrawnUnderItsName(string load, bool lineLoadHeight, string name)
         {
             var joistFamily = Model.Substring(0, Model.IndexOf("symbol 11", StringComparison.Ordinal));

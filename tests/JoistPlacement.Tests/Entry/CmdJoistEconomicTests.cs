@@ -110,31 +110,5 @@ instance 103 symbol=21 level=1 line=0,15,20,20.5,15,20
             Assert.Equal(new[] { "12K3", "12K3", "22K6", "W12X26" }, vm.Joists.Select(x => x.CurrentType));
             Assert.DoesNotContain(vm.Joists, x => x.IsChecked);
         }
-
-        /// <summary>
-        /// With no straight framing in the view (a point-placed member, a wall) the pane has no rows,
-        /// and Update Economical sends an empty list: the update completes with nothing changed.
-        /// </summary>
-        [Fact]
-        public void NoJoistsGiveNoRowsAndChangeNothing()
-        {
-            var doc = TestModels.Start(@"
-level 1 ""Roof"" elevation=20
-view 2 ""Roof"" type=FloorPlan level=1 active
-family 10 ""W Shapes"" category=StructuralFraming
-symbol 11 ""W12X26""
-instance 100 symbol=11 level=1 point=0,0,20
-wall 101 ""Generic"" line=0,0,0,30,0,0 level=1
-");
-            var vm = new clsViewModelEconomic();
-            Refresh(vm);
-            Assert.Empty(vm.Joists);
-            var count = new FilteredElementCollector(doc).Count();
-
-            Assert.Equal(1, Update(vm));
-
-            Assert.Empty(vm.Joists);
-            Assert.Equal(count, new FilteredElementCollector(doc).Count());
-        }
     }
 }

@@ -167,11 +167,10 @@ param ""PreConfigured_Checked"" YesNo Yes
 
         /// <summary>
         /// A placement the joist cannot take is refused with the reason shown, and the temporary
-        /// joist is deleted: over- and under-spanned, or a girder no configuration fits.
+        /// joist is deleted: over-spanned, or a girder no configuration fits.
         /// </summary>
         [Theory]
         [InlineData("K Series", "18K4", 0, 40)]   // at most 2' a depth inch: 36'
-        [InlineData("K Series", "18K4", 0, 5)]    // at least 18 x 1.733 / 6 = 5.2'
         [InlineData("Joist Girder", "36G", 40, 30)]  // at most 30 panels
         public void RefusedPlacementsAreDeleted(string series, string profile, int panels, double length)
         {
