@@ -38,7 +38,7 @@ namespace JoistPlacement.Tests.Utility
         [InlineData("-")]
         [InlineData("abc")]
         [InlineData("1/0\"")]
-        public void BadText_Throws(string text)
+        public void BadText_ThrowsButReadsAsZeroLength(string text)
         {
             Assert.Throws<FormatException>(() => clsUnitConversion.DisplayFormat(text));
             Assert.Throws<FormatException>(() => clsUnitConversion.RewriteImperialString(text));
