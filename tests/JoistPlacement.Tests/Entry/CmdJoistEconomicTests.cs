@@ -110,5 +110,17 @@ instance 103 symbol=21 level=1 line=0,15,20,20.5,15,20
             Assert.Equal(new[] { "12K3", "12K3", "22K6", "W12X26" }, vm.Joists.Select(x => x.CurrentType));
             Assert.DoesNotContain(vm.Joists, x => x.IsChecked);
         }
+
+        /// <summary>
+        /// A row's Zoom button (control_EconomicJoist) hands its joist to ZoomToElements, which
+        /// replaces the selection with it.
+        /// </summary>
+        [Fact]
+        public void ZoomSelectsOnlyTheRowsJoist()
+        {
+            var doc = TestModels.Start(Model, 100, 103);
+            AppMain.Settings.ZoomToElements(new List<Element> { doc.GetElement(new ElementId(101)) });
+            Assert.Equal(new[] { 101 }, AppMain.Settings.UiDoc.Selection.GetElementIds().Select(id => id.IntegerValue));
+        }
     }
 }
