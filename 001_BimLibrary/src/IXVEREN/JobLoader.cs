@@ -195,6 +195,12 @@ namespace BimLibrary.IXVEREN
                     {
                         foreach (var list in lists)
                         {
+                            // Lists with no division are skipped, since the plant lookup needs one.
+                            if (String.IsNullOrEmpty(list.Division))
+                            {
+                                continue;
+                            }
+
                             // Single throws unless exactly one plant has Division "V" plus the
                             // list division. short.Parse throws if SAPCode is not numeric.
                             short plantId = short.Parse(_plants.Single(p => p.Division == "V" + list.Division).SAPCode);
@@ -883,7 +889,12 @@ namespace BimLibrary.IXVEREN
             var points = new List<Point2d>();
 
             // Skewed plates get ridge points inserted between the two chord-end points.
-            var startPoint = new Point2d(startX, mark.GetChordYAtXDist(gussetPlate.Chord, startX, true).Value);
+            var startY = mark.GetChordYAtXDist(gussetPlate.Chord, startX, true);
+            if (startY == null)
+            {
+                return null;
+            }
+            var startPoint = new Point2d(startX, startY.Value);
             points.Add(startPoint);
 
             if (gussetPlate.IsSkewed || gussetPlate.IsDoubleSkewed)
