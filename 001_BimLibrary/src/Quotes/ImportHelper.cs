@@ -74,14 +74,14 @@ namespace BimLibrary.Quotes
             var subJoists = _bimModelData.Joists.Where(j => j.IsSubstitute).ToList();
             if (subJoists.Count > 0)
             {
-                // The long-span prefix is checked first; if all three prefixes match, sub-joists
-                // continue after the long-span marks.
-                if (subPrefix.Equals(lsPrefix, StringComparison.OrdinalIgnoreCase))
+                // The long-span prefix is checked first, when long spans were marked; if all three
+                // prefixes match, sub-joists continue after the long-span marks.
+                if (endLSMark > 0 && subPrefix.Equals(lsPrefix, StringComparison.OrdinalIgnoreCase))
                 {
                     startingMarkNumber = endLSMark;
                 }
                 else
-				if (subPrefix.Equals(ssPrefix, StringComparison.OrdinalIgnoreCase))
+				if (endSSMark > 0 && subPrefix.Equals(ssPrefix, StringComparison.OrdinalIgnoreCase))
                 {
                     startingMarkNumber = endSSMark;
                 }

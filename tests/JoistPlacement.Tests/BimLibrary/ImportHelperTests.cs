@@ -140,19 +140,21 @@ namespace JoistPlacement.Tests.BimLibraryTests
         /// Marks for two short-span joists, a long-span joist, a substitute (also short span) and a
         /// girder. Long spans continue the short-span numbers under the same prefix; substitutes
         /// continue the long-span numbers, else the short-span ones, under the same prefix; girders
-        /// always start at 1.
+        /// always start at 1. Without long spans, substitutes under the long-span prefix continue the
+        /// short-span numbers when that prefix is theirs too.
         /// </summary>
         [Theory]
         [InlineData("J", "J", "JS", "G", "J1 J2 J4 JS1 G1")]
         [InlineData("S", "L", "X", "B", "S1 S2 L1 X1 B1")]
         [InlineData("J", "L", "J", "G", "J1 J2 L1 J4 G1")]
         [InlineData("J", "J", "J", "G", "J1 J2 J4 J5 G1")]
-        public void PrefixesDecideWhereNumberingContinues(string ssPrefix, string lsPrefix, string subPrefix, string girderPrefix, string expected)
+        [InlineData("J", "J", "J", "G", "J1 J2 J4 G1", false)]
+        public void PrefixesDecideWhereNumberingContinues(string ssPrefix, string lsPrefix, string subPrefix, string girderPrefix, string expected, bool withLongSpan = true)
         {
             var model = new BIMModel();
             var substitute = NewJoist("16K3");
             substitute.IsSubstitute = true;
-            model.Joists.AddRange(new[] { NewJoist(), NewJoist("20K5"), NewJoist("28LH09", JoistSeriesType.LongSpan), substitute });
+            model.Joists.AddRange(new[] { NewJoist(), NewJoist("20K5"), NewJoist("28LH09", JoistSeriesType.LongSpan), substitute }.Where(j => withLongSpan || j.SeriesType != JoistSeriesType.LongSpan));
             model.Girders.Add(NewJoist("48G8N10K"));
 
             new ImportHelper(model).MarkJoistsAndGirders(ssPrefix, lsPrefix, subPrefix, girderPrefix);
