@@ -19,7 +19,7 @@ namespace JoistPlacement.Data
         private string _typecatdir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Autodesk", "Revit", "Addins", "2017", "Jalnera.bundle", "Content", "Types");
         private string _arch = @"Jalnera Arch.txt";
         private string _bow = @"Jalnera Bow String.txt";
-        private string _double = @"Jalnera Bow String.txt";
+        private string _double = @"Jalnera Double Pitch.txt";
         private string _girder = @"Jalnera Joist Girder.txt";
         private string _KS25 = @"Jalnera KS_2_5.txt";
         private string _KS = @"Jalnera K.txt";
