@@ -275,7 +275,7 @@ namespace JoistPlacement.Data
             {
                 return (from gauge in (from elem in _xmlDoc.Root.Element((IsDradavan ? "Dradavan" : "") + "DeckProfileDetails").Elements()
                                        where elem.Attribute("name").Value == deckName
-                                       select elem.Element("GaugeType")).FirstOrDefault().Elements()
+                                       select elem.Element("GaugeTypes")).FirstOrDefault().Elements()
                         select gauge.Attribute("name").Value)
                         .ToList();
             }
