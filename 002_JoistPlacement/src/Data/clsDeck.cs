@@ -192,7 +192,8 @@ namespace JoistPlacement.Data
 
         /// <summary>
         /// Duplicates the first entry of AppMain.Settings.FloorTypes. The loop makes one attempt
-        /// and breaks on success or on exception. With no floor types, it returns null.
+        /// and breaks on success or on exception. With no floor types or on an exception, whose
+        /// rollback removes the copy, it returns null.
         /// </summary>
         public FloorType CreateFloorType(string floorName, double floorThickness)
         {
@@ -230,6 +231,7 @@ namespace JoistPlacement.Data
                     catch (Exception ex)
                     {
                         Logger.WriteLine(clsGlobals.GetCurrentMethod(), ex);
+                        floorType = null;
                         break;
                     }
                 }
