@@ -172,12 +172,13 @@ namespace JoistPlacement.Data
                             #endregion
 
                             #region Setup Overrides For Our Color-ish Filters
-                            // Matched by lower-case name. If no "solid fill" pattern exists, no
+                            // Matched by lower-case name, with or without the angle brackets of the
+                            // built-in pattern's name. If no "solid fill" pattern exists, no
                             // overrides are set, but the detail level and display style below are
                             // still applied.
                             List<FillPatternElement> fillPatterns = new FilteredElementCollector(AppMain.Settings.ActiveDoc)
                                 .OfClass(typeof(FillPatternElement))
-                                .Select(e => new { e, p = e as FillPatternElement }).Where(a => a.p.Name.ToLower() == "solid fill")
+                                .Select(e => new { e, p = e as FillPatternElement }).Where(a => a.p.Name.ToLower().Trim('<', '>') == "solid fill")
                                 .Select(a => a.p).ToList();
 
                             // Each fill is a bright colour and each line a darker shade of the
