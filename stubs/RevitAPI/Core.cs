@@ -144,4 +144,10 @@ namespace Autodesk.Revit.Exceptions
     {
         public InvalidObjectException(string message) : base(message) { }
     }
+
+    /// <summary>Thrown when the user ends a prompt with Escape.</summary>
+    public class OperationCanceledException : System.Exception
+    {
+        public OperationCanceledException(string message) : base(message) { }
+    }
 }

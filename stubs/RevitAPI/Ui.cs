@@ -75,7 +75,8 @@ namespace Autodesk.Revit.UI
         /// Reads placements from standard input, one per line as "x1 y1 z1 x2 y2 z2" (start and end
         /// point in feet), until an empty line or the end of input, which is where the user would
         /// press Escape. Each becomes an instance of the symbol on the active view's level (or the
-        /// lowest level) and raises DocumentChanged with its id; then the call returns.
+        /// lowest level) and raises DocumentChanged with its id; the end throws
+        /// OperationCanceledException, as Escape does.
         /// </summary>
         public void PromptForFamilyInstancePlacement(FamilySymbol familySymbol)
         {
@@ -99,6 +100,7 @@ namespace Autodesk.Revit.UI
                 doc.Unrecorded = false;
                 doc.Application.OnDocumentChanged(new List<ElementId> { placed.Id });
             }
+            throw new Autodesk.Revit.Exceptions.OperationCanceledException("The user cancelled the placement.");
         }
     }
 

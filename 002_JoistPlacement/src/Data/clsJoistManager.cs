@@ -279,10 +279,18 @@ namespace JoistPlacement.Data
                 // removed only after placement finishes.
                 AppMain.Settings.App.DocumentChanged += OnDocumentChanged;
 
-                // the user will have to hit the place prompt then hit escape ONLY when they are done placing joists
-                AppMain.Settings.UiDoc.PromptForFamilyInstancePlacement(_fsTemp);
-
-                AppMain.Settings.App.DocumentChanged -= OnDocumentChanged;
+                try
+                {
+                    // the user will have to hit the place prompt then hit escape ONLY when they are done placing joists
+                    AppMain.Settings.UiDoc.PromptForFamilyInstancePlacement(_fsTemp);
+                }
+                catch (Autodesk.Revit.Exceptions.OperationCanceledException)
+                {
+                }
+                finally
+                {
+                    AppMain.Settings.App.DocumentChanged -= OnDocumentChanged;
+                }
                 
                 // Nothing was placed, so this counts as a cancel and returns an empty result.
                 if (_newElementIds.Count < 1)
