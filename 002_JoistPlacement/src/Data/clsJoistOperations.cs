@@ -198,9 +198,17 @@ namespace JoistPlacement.Data
                     // This is an application-level event, so every element added in any open
                     // document while placement is running is collected, not only joists.
                     _app.DocumentChanged += OnDocumentChanged;
-                    _uidoc.PromptForFamilyInstancePlacement(_fs);
-
-                    _app.DocumentChanged -= OnDocumentChanged;
+                    try
+                    {
+                        _uidoc.PromptForFamilyInstancePlacement(_fs);
+                    }
+                    catch (Autodesk.Revit.Exceptions.OperationCanceledException)
+                    {
+                    }
+                    finally
+                    {
+                        _app.DocumentChanged -= OnDocumentChanged;
+                    }
                 }
 
             }
