@@ -307,7 +307,7 @@ namespace JoistPlacement.Data
             JoistsSelected = new List<FamilyInstance>();
 
             //Selected Joists Only
-            if (UiDoc.Selection.GetElementIds().Any())
+            if (UiDoc != null && UiDoc.Selection.GetElementIds().Any())
             {
                 foreach (ElementId id in UiDoc.Selection.GetElementIds())
                 {
@@ -590,8 +590,9 @@ namespace JoistPlacement.Data
                     if (!File.Exists(saveParameterFilePath))
                         File.Create(saveParameterFilePath).Close();
 
-                    // This leaves the application pointed at the add-in's file. Only
-                    // GetProjectInfoPreconfigStatus restores the user's path afterwards.
+                    // This leaves the application pointed at the add-in's file.
+                    // GetProjectInfoPreconfigStatus and CreateSharedParameter restore the user's
+                    // path afterwards.
                     _app.SharedParametersFilename = saveParameterFilePath;
                     return _app.OpenSharedParameterFile();
                 }
@@ -607,6 +608,7 @@ namespace JoistPlacement.Data
 
         private void CreateSharedParameter(string pName, ParameterType pType)
         {
+            var saveParameterFilePath = _app.SharedParametersFilename;
             try
             {
                 var f = SetSharedParameterFile();
@@ -658,6 +660,11 @@ namespace JoistPlacement.Data
                 }
             }
             catch (Exception ex) { Logger.WriteLine(clsGlobals.GetCurrentMethod(), ex); }
+            finally
+            {
+                //Reset the User Shared Parameter file
+                _app.SharedParametersFilename = saveParameterFilePath;
+            }
         }
 
         public bool AddInstanceParameterToCategory(BuiltInCategory bic, string pName, BuiltInParameterGroup grp, ParameterType pType, bool isVisible)
