@@ -198,9 +198,10 @@ namespace JoistPlacement.Data
                     var id = feir.Current;
                     var fs = AppMain.Settings.ActiveDoc.GetElement(id) as FamilySymbol;
                     if (fs == null) continue;
-                    // The type and its family must both carry _famName, compared with exact case.
+                    // The type and its family must both carry _famName, compared ignoring case.
                     // When several types match, the last one found is used.
-                    if (fs.Name == _famName && fs.Family.Name == _famName) fsr = fs;
+                    if (string.Equals(fs.Name, _famName, StringComparison.OrdinalIgnoreCase) &&
+                        string.Equals(fs.Family.Name, _famName, StringComparison.OrdinalIgnoreCase)) fsr = fs;
                 }
                 // Each swap commits in its own transaction. A failure on one joist leaves the
                 // joists swapped before it in place.
@@ -350,8 +351,17 @@ namespace JoistPlacement.Data
                     // UpdateParameters and TagJoists act only on that list. If nothing is placed,
                     // they do nothing.
                     AppMain.Settings.App.DocumentChanged += OnDocumentChanged;
-                    AppMain.Settings.UiDoc.PromptForFamilyInstancePlacement(_fs);
-                    AppMain.Settings.App.DocumentChanged -= OnDocumentChanged;
+                    try
+                    {
+                        AppMain.Settings.UiDoc.PromptForFamilyInstancePlacement(_fs);
+                    }
+                    catch (Autodesk.Revit.Exceptions.OperationCanceledException)
+                    {
+                    }
+                    finally
+                    {
+                        AppMain.Settings.App.DocumentChanged -= OnDocumentChanged;
+                    }
                 }
             }
             catch (Exception ex)
@@ -455,8 +465,8 @@ namespace JoistPlacement.Data
                                 }
 
                                 // Arched Chord and Scissor use the single End Depth. The
-                                // bowstring, double pitch and multi pitch profiles use End1 Depth
-                                // and End2 Depth.
+                                // bowstring, double pitch, multi pitch and single pitch profiles
+                                // use End1 Depth and End2 Depth.
                                 if (SpecialProfileName == "Arched Chord")
                                 {
                                     clsGlobals.SetValueParameter(joist.LookupParameter("Ridge Height"), RidgeHeight);
@@ -497,6 +507,12 @@ namespace JoistPlacement.Data
                                     clsGlobals.SetValueParameter(joist.LookupParameter("End2 Depth"), End2Depth);
                                 }
                                 if (SpecialProfileName == "Multi Pitch (Bottom Chord Bearing)")
+                                {
+                                    clsGlobals.SetValueParameter(joist.LookupParameter("Ridge Height"), RidgeHeight);
+                                    clsGlobals.SetValueParameter(joist.LookupParameter("End1 Depth"), End1Depth);
+                                    clsGlobals.SetValueParameter(joist.LookupParameter("End2 Depth"), End2Depth);
+                                }
+                                if (SpecialProfileName == "Single Pitch" || SpecialProfileName == "Single Pitch (Bottom Chord Bearing)")
                                 {
                                     clsGlobals.SetValueParameter(joist.LookupParameter("Ridge Height"), RidgeHeight);
                                     clsGlobals.SetValueParameter(joist.LookupParameter("End1 Depth"), End1Depth);
