@@ -108,6 +108,7 @@ namespace JoistPlacement.UI
 
         private void ComboBoxDeckType_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (ComboBoxDeckType.SelectedValue is null) return;
             List<string> nDeckProfiles = AppMain.Settings.CfgFile.GetDeckProfilesByType(ComboBoxDeckType.SelectedValue.ToString());
             ViewModelDeck.DeckProfiles = new ObservableCollection<string>(nDeckProfiles);
             // Setting the profile fires its SelectionChanged, which reloads the gauge, galvanizing
@@ -230,6 +231,8 @@ namespace JoistPlacement.UI
                                 return;
                             }
                         }
+
+                        ViewModelDeck.Thickness = FloorType.get_Parameter(BuiltInParameter.FLOOR_ATTR_DEFAULT_THICKNESS_PARAM).AsValueString();
 
                         // Order follows the dependency chain: deck type refills profiles, and
                         // profile resets the four option lists to index 0, so gauge, galvanizing
