@@ -44,8 +44,8 @@ namespace JoistPlacement.UI
 
         /// <summary>
         /// Shows the inputs for one member kind: "Girder", "Joist" or "CJE". Any other string
-        /// changes only the total/live row and the special name box. SelectedProfile must be
-        /// non-null, since it is upper-cased below.
+        /// changes only the total/live row and the special name box. A null SelectedProfile
+        /// collapses the total/live row.
         /// </summary>
         private void DataInputVisibility(string controlKind)
         {
@@ -102,7 +102,7 @@ namespace JoistPlacement.UI
 
             // Overrides what the switch set for this row. It shows only for profiles whose name
             // contains "(TOTAL/LIVE)", compared in upper case, and is collapsed otherwise.
-            GridRowTotalLiveLoad.Visibility = FenvenorJoist.SelectedProfile.ToUpper().Contains("(TOTAL/LIVE)") ? Visibility.Visible : Visibility.Collapsed;
+            GridRowTotalLiveLoad.Visibility = FenvenorJoist.SelectedProfile?.ToUpper().Contains("(TOTAL/LIVE)") == true ? Visibility.Visible : Visibility.Collapsed;
             // Re-syncs the name box with the checkbox, because its events do not fire when the
             // switch hides or shows the row.
             CheckBoxSpecialProfile_OnAnychecked(null, null);
@@ -196,6 +196,10 @@ namespace JoistPlacement.UI
                 // Girders default to a bottom chord extension at both ends.
                 CheckBoxEndOfBc1.IsChecked = true;
                 CheckBoxEndOfBc2.IsChecked = true;
+                CheckBoxEndOfBc1.IsEnabled = true;
+                TextBoxEndOfBc1.IsEnabled = true;
+                CheckBoxEndOfBc2.IsEnabled = true;
+                TextBoxEndOfBc2.IsEnabled = true;
             }
             else if (FenvenorJoist.SelectedSeries.Name.ToUpper() == "CJ SERIES" || FenvenorJoist.SelectedSeries.Name.ToUpper() == "E SERIES")
             {
