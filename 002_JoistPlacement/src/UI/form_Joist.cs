@@ -439,8 +439,11 @@ namespace JoistPlacement.UI
 			FenvenorJoist.SpecialJoistName = textBoxSP.Text;
 
 			// these pertain to K series
-			FenvenorJoist.TotalLoading = Double.Parse(textBoxTotalLoading.Text);
-			FenvenorJoist.TotalLiveLoading = Double.Parse(textBoxLiveLoading.Text);
+			double loading;
+			if (Double.TryParse(textBoxTotalLoading.Text, out loading))
+				FenvenorJoist.TotalLoading = loading;
+			if (Double.TryParse(textBoxLiveLoading.Text, out loading))
+				FenvenorJoist.TotalLiveLoading = loading;
 
 			// End values are stored as the text in the boxes, without DisplayFormat.
 			FenvenorJoist.End1.EndOfTc = textBoxE1EndOfTc.Text;
@@ -933,7 +936,8 @@ namespace JoistPlacement.UI
 
 		#region join girder capacity
 		/// <summary>
-		/// Each parseable change rewrites all common controls from the model.
+		/// Each parseable change made while the box doesn't have focus rewrites all common
+		/// controls from the model.
 		/// </summary>
 		private void textBoxTotalLoading_TextChanged(object sender, EventArgs e)
 		{
@@ -941,7 +945,8 @@ namespace JoistPlacement.UI
 			try
 			{
 				FenvenorJoist.TotalLoading = Double.Parse(textBoxTotalLoading.Text);
-				UpdateJoistUi();
+				if (!textBoxTotalLoading.Focused)
+					UpdateJoistUi();
 			}
 			catch
 			{
@@ -954,7 +959,8 @@ namespace JoistPlacement.UI
 			try
 			{
 				FenvenorJoist.TotalLiveLoading = Double.Parse(textBoxLiveLoading.Text);
-				UpdateJoistUi();
+				if (!textBoxLiveLoading.Focused)
+					UpdateJoistUi();
 			}
 			catch
 			{
@@ -1174,20 +1180,38 @@ namespace JoistPlacement.UI
 
         private void textBoxCjeTotalLoad_Leave(object sender, System.EventArgs e)
 		{
-			FenvenorJoist.CjeTotalLoad = System.Convert.ToDouble(textBoxCjeTotalLoad.Text);
-			UpdateCjeUi();
+			try
+			{
+				FenvenorJoist.CjeTotalLoad = System.Convert.ToDouble(textBoxCjeTotalLoad.Text);
+				UpdateCjeUi();
+			}
+			catch
+			{
+			}
 		}
 
         private void textBoxCjeLiveLoad_Leave(object sender, System.EventArgs e)
 		{
-			FenvenorJoist.CjeCompositeLiveLoad = System.Convert.ToDouble(textBoxCjeLiveLoad.Text);
-			UpdateCjeUi();
+			try
+			{
+				FenvenorJoist.CjeCompositeLiveLoad = System.Convert.ToDouble(textBoxCjeLiveLoad.Text);
+				UpdateCjeUi();
+			}
+			catch
+			{
+			}
 		}
 
         private void textBoxCjeDeadLoad_Leave(object sender, System.EventArgs e)
 		{
-			FenvenorJoist.CjeCompositeDeadLoad = System.Convert.ToDouble(textBoxCjeDeadLoad.Text);
-			UpdateCjeUi();
+			try
+			{
+				FenvenorJoist.CjeCompositeDeadLoad = System.Convert.ToDouble(textBoxCjeDeadLoad.Text);
+				UpdateCjeUi();
+			}
+			catch
+			{
+			}
 		}
 
 		// drag struts
