@@ -40,9 +40,10 @@ namespace Autodesk.Revit.DB
             [BuiltInParameter.ALL_MODEL_TYPE_MARK] = "Type Mark",
             [BuiltInParameter.FLOOR_ATTR_DEFAULT_THICKNESS_PARAM] = "Default Thickness",
             [BuiltInParameter.STRUCTURAL_BEND_DIR_ANGLE] = "Cross-Section Rotation",
-            [BuiltInParameter.WALL_HEIGHT_TYPE] = "Unconnected Height",
+            [BuiltInParameter.WALL_USER_HEIGHT_PARAM] = "Unconnected Height",
             [BuiltInParameter.Z_JUSTIFICATION] = "z Justification",
-            [BuiltInParameter.Z_OFFSET_VALUE] = "z Offset Value"
+            [BuiltInParameter.Z_OFFSET_VALUE] = "z Offset Value",
+            [BuiltInParameter.WALL_BASE_OFFSET] = "Base Offset"
         };
 
         public Definition Definition => Shared ?? new Definition(Name, Type);

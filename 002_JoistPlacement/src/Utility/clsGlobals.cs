@@ -327,9 +327,9 @@ namespace JoistPlacement.Utility
             {
                 // This search matches the Family itself rather than one of its types.
                 foreach (var fs in new FilteredElementCollector(doc)
-                    .OfCategory(BuiltInCategory.OST_StructuralFramingTags)
                     .OfClass(typeof(Family))
                     .Select(e => new { e, fs = e as Family })
+                    .Where(a => a.fs.FamilyCategory != null && a.fs.FamilyCategory.Id.IntegerValue == (int)BuiltInCategory.OST_StructuralFramingTags)
                     .Where(a => a.fs.Name.ToLower().Contains(tagName.ToLower()))
                     .Select(a => a.fs))
                     return fs;
@@ -805,7 +805,9 @@ namespace JoistPlacement.Utility
                         var wAll = e as Wall;
                         if (wAll != null)
                         {
-                            return GetValueDouble(wAll.get_Parameter(BuiltInParameter.WALL_HEIGHT_TYPE));
+                            var wallBaseLevel = doc.GetElement(wAll.LevelId) as Level;
+                            var wallBaseZ = wallBaseLevel != null ? wallBaseLevel.Elevation : 0;
+                            return wallBaseZ + GetValueDouble(wAll.get_Parameter(BuiltInParameter.WALL_BASE_OFFSET)) + GetValueDouble(wAll.get_Parameter(BuiltInParameter.WALL_USER_HEIGHT_PARAM));
                         }
                     }
                     else if (e.Category.Id.IntegerValue == (int)BuiltInCategory.OST_StructuralColumns)
