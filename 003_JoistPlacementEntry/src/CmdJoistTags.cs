@@ -118,18 +118,17 @@ namespace JoistPlacement.Entry
 
 							// If marking or tagging throws, Commit is skipped. Disposing the
 							// started transaction then rolls back the marks, the tags and the
-							// loaded tag family together.
+							// loaded tag family together, and the command fails with its message.
 							t.Commit();
 						}
 						catch
 						{
-							// ignored
+							throw;
 						}
 					}
 				}
 
-				// Logged even when the transaction was rolled back. The option stays empty if the
-				// dialog closed without a choice.
+				// The option stays empty if the dialog closed without a choice.
 				var obj = new
 				{
 					TagOption = selectedOption,
