@@ -152,14 +152,14 @@ namespace JoistPlacement.Data
                                     // non-numeric value throws. The exception reaches the outer
                                     // catch, and disposing the uncommitted transaction rolls back
                                     // the duplicated type.
-                                    double double_0 = Convert.ToDouble(keyValuePair.Value);
+                                    double value = Convert.ToDouble(keyValuePair.Value);
                                     // Every value except those whose key contains "Joist Girder"
                                     // is divided by 12, so a file value of 30 is written as 2.5.
                                     // This fits lengths given in inches, since Revit stores
                                     // lengths in feet.
                                     if (!keyValuePair.Key.Contains("Joist Girder"))
-                                        double_0 /= 12.0;
-                                    clsGlobals.SetValueParameter(newFs.GetParameters(keyValuePair.Key), double_0);
+                                        value /= 12.0;
+                                    clsGlobals.SetValueParameter(newFs.GetParameters(keyValuePair.Key), value);
                                 }
                             }
                         }
