@@ -203,7 +203,7 @@ namespace JoistPlacement.Data
         }
 
         /// <summary>
-        /// Records each placed element of the category (not its types or families): id, family and
+        /// Records each placed element of the category (not its types): id, family and
         /// type names and, for line-based elements, the length in inches. A second pass over the
         /// same category replaces the first.
         /// </summary>
@@ -212,7 +212,7 @@ namespace JoistPlacement.Data
             _sections.RemoveAll(s => s.Name == section);
             _sections.Add(new XElement(section,
                 new FilteredElementCollector(Doc).OfCategory(category).WhereElementIsNotElementType()
-                    .Where(e => !(e is Family) && include(e))
+                    .Where(include)
                     .Select(e =>
                     {
                         var type = Doc.GetElement(e.GetTypeId()) as ElementType;
