@@ -61,13 +61,13 @@ namespace BimLibrary
         {
             // Prefers a mark matching both number and summary, then falls back to the first mark
             // with the same number.
-            var eMem = this.Job.Marks.FirstOrDefault(m => m.MarkNumber == this.MarkNumber && m.Summary == this.Summary);
+            var mark = this.Job.Marks.FirstOrDefault(m => m.MarkNumber == this.MarkNumber && m.Summary == this.Summary);
 
-            if (eMem == null)
+            if (mark == null)
             {
                 return this.Job.Marks.FirstOrDefault(m => m.MarkNumber == this.MarkNumber);
             }
-            return eMem;
+            return mark;
         }
 
         /// <summary>

@@ -899,8 +899,8 @@ namespace BimLibrary.IXVEREN
 
             if (gussetPlate.IsSkewed || gussetPlate.IsDoubleSkewed)
             {
-                var gusset2Points = mark.GetChordRidgePoints(gussetPlate.Chord, startX, endX, false);
-                foreach (var p in gusset2Points)
+                var ridgePoints = mark.GetChordRidgePoints(gussetPlate.Chord, startX, endX, false);
+                foreach (var p in ridgePoints)
                 {
                     points.Add(p);
                 }
@@ -971,10 +971,10 @@ namespace BimLibrary.IXVEREN
         {
             // Half of TCLength is the gap from the splice line to each lengthwise plate and the
             // thickness of the widthwise plates. TCLength 1.5 gives 0.75.
-            var lengthwisePlateThickness = (Double)(standardSplice.TCLength / 2.0M);
+            var widthwisePlateThickness = (Double)(standardSplice.TCLength / 2.0M);
             var plateHeight = GetGenericTopChordSplicePlateHeight(mark, splice.Location);
-            LoadTopChordLengthwiseSplicePlates(mark, splice, plateHeight, lengthwisePlateThickness);
-            LoadTopChordWidthwiseSplicePlates(mark, splice, lengthwisePlateThickness);
+            LoadTopChordLengthwiseSplicePlates(mark, splice, plateHeight, widthwisePlateThickness);
+            LoadTopChordWidthwiseSplicePlates(mark, splice, widthwisePlateThickness);
         }
 
         internal static void LoadGenericTopChordSplicePlates(Mark mark, FieldSplice splice)
@@ -1071,13 +1071,13 @@ namespace BimLibrary.IXVEREN
             var y1 = y + offset;
             var y2 = y1 - height;
 
-            var halfHgt = 0.5 * width;
-            var otherHalfHgt = -halfHgt;
+            var halfWidth = 0.5 * width;
+            var negativeHalfWidth = -halfWidth;
             
-            var p1 = new Point3d(xDist, y1, halfHgt);
-            var p2 = new Point3d(xDist, y1, otherHalfHgt);
-            var p3 = new Point3d(xDist, y2, otherHalfHgt);
-            var p4 = new Point3d(xDist, y2, halfHgt);
+            var p1 = new Point3d(xDist, y1, halfWidth);
+            var p2 = new Point3d(xDist, y1, negativeHalfWidth);
+            var p3 = new Point3d(xDist, y2, negativeHalfWidth);
+            var p4 = new Point3d(xDist, y2, halfWidth);
             
             plate.Points.AddRange(new[] { p1, p2, p3, p4 });
             return plate;
@@ -1185,13 +1185,13 @@ namespace BimLibrary.IXVEREN
             
             // Near plates run from +offset to +(offset + width) in z, and far plates mirror them.
             // Offset 1 and width 3 give 1 to 4 and -1 to -4.
-            var zUpper = offsetMultiplier * centerLineOffset;
-            var zLower = (offsetMultiplier * centerLineOffset) + (offsetMultiplier * width);
+            var zInner = offsetMultiplier * centerLineOffset;
+            var zOuter = (offsetMultiplier * centerLineOffset) + (offsetMultiplier * width);
            
-            plate.Points.Add(new Point3d(startX, y1, zLower)); 
-            plate.Points.Add(new Point3d(startX, y1, zUpper));
-            plate.Points.Add(new Point3d(endX, y2, zUpper));
-            plate.Points.Add(new Point3d(endX, y2, zLower));
+            plate.Points.Add(new Point3d(startX, y1, zOuter)); 
+            plate.Points.Add(new Point3d(startX, y1, zInner));
+            plate.Points.Add(new Point3d(endX, y2, zInner));
+            plate.Points.Add(new Point3d(endX, y2, zOuter));
 
             return plate;
         }
