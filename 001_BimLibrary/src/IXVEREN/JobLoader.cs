@@ -386,11 +386,11 @@ namespace BimLibrary.IXVEREN
                 // KeyNotFoundException.
                 var section = _sectionDictionary[(isTC ? soJoist.TC : soJoist.BC) ?? 100];
 
-                cp.VerticalLeg = Math.Round(isVertical ? (Single)(section.SLeg ?? 0) : (Single)(section.Leg ?? 0), 3);
-                cp.HorizontalLeg = Math.Round(isVertical ? (Single)(section.Leg ?? 0) : (Single)(section.SLeg ?? 0), 3);
-                cp.SecY = Math.Round(isVertical ? (Single)(section.x ?? 0) : (Single)(section.y ?? 0), 3);
-                cp.SecX = Math.Round(isVertical ? (Single)(section.y ?? 0) : (Single)(section.x ?? 0), 3);
-                cp.Thickness = Math.Round((Single)(section.Thick ?? 0), 3);
+                cp.VerticalLeg = Math.Round(isVertical ? (section.SLeg ?? 0) : (section.Leg ?? 0), 3);
+                cp.HorizontalLeg = Math.Round(isVertical ? (section.Leg ?? 0) : (section.SLeg ?? 0), 3);
+                cp.SecY = Math.Round(isVertical ? (section.x ?? 0) : (section.y ?? 0), 3);
+                cp.SecX = Math.Round(isVertical ? (section.y ?? 0) : (section.x ?? 0), 3);
+                cp.Thickness = Math.Round(section.Thick ?? 0, 3);
 
                 chord.ChordParts.Add(cp);
             }
@@ -517,9 +517,9 @@ namespace BimLibrary.IXVEREN
                 var section = _sectionDictionary[web.Section ?? 100];
                 // Profile width is the thickness for shape 'R' and the leg for any other shape,
                 // including a null shape.
-                iWebPart.ProfileWidth = (Single)(((section.Shape ?? ' ') == 'R' ? section.Thick : section.Leg) ?? 0);
-                iWebPart.Thickness = Math.Round((Single)(section.Thick ?? 0), 4);
-                iWebPart.Leg = Math.Round((Single)(section.Leg ?? 0), 4);
+                iWebPart.ProfileWidth = ((section.Shape ?? ' ') == 'R' ? section.Thick : section.Leg) ?? 0;
+                iWebPart.Thickness = Math.Round(section.Thick ?? 0, 4);
+                iWebPart.Leg = Math.Round(section.Leg ?? 0, 4);
 
                 // Web types not listed here keep the default CentroidOffset.
                 switch (iWebPart.Type)
@@ -527,7 +527,7 @@ namespace BimLibrary.IXVEREN
                     case WebPart.WebType.Channel:
                     case WebPart.WebType.DoubleAngle:
                     case WebPart.WebType.SingleAngle:
-                        Single centroidOffset = (Single)(section.x ?? 0);
+                        Single centroidOffset = section.x ?? 0;
                         // The offset is half the profile width minus the section x. For example,
                         // Leg 2 and x 0.6 give 1 - 0.6 = 0.4.
                         iWebPart.CentroidOffset = (iWebPart.ProfileWidth / (double)2) - (double)centroidOffset;
@@ -538,7 +538,7 @@ namespace BimLibrary.IXVEREN
                         // it. Leg 2 and x 0.6 give width 1.414214 and offset 0.707107 - 0.848528 =
                         // -0.141421.
                         iWebPart.ProfileWidth *= 0.707107;
-                        Double centroidOffset2 = (Single)(section.x ?? 0) / 0.707107;
+                        Double centroidOffset2 = (section.x ?? 0) / 0.707107;
                         iWebPart.CentroidOffset = (iWebPart.ProfileWidth / (double)2) - centroidOffset2;
                         break;
 
@@ -583,8 +583,8 @@ namespace BimLibrary.IXVEREN
                 bool isHorizontal = param.VertLeg == 'L';
                 var section = _sectionDictionary[param.Section ?? 100];
                 emem.Thickness = section.Thick ?? 0;
-                emem.VerticalLeg = (Single)(isHorizontal ? (section.Leg ?? 0) : (section.SLeg ?? 0));
-                emem.HorizontalLeg = (Single)(isHorizontal ? (section.SLeg ?? 0) : (section.Leg ?? 0));
+                emem.VerticalLeg = isHorizontal ? (section.Leg ?? 0) : (section.SLeg ?? 0);
+                emem.HorizontalLeg = isHorizontal ? (section.SLeg ?? 0) : (section.Leg ?? 0);
 
                 LoadSlots(emem, soJoist, emem.PartName);
 
@@ -636,8 +636,8 @@ namespace BimLibrary.IXVEREN
 
                 var section = _sectionDictionary[strut.Section ?? 100];
                 iStrut.Shape = (section.Shape ?? ' ') == 'R' ? SectionShape.Rectangular : SectionShape.Angular;
-                iStrut.Thickness = Math.Round((Single)(section.Thick ?? 0), 4);
-                iStrut.Leg = Math.Round((Single)(section.Leg ?? 0), 4);
+                iStrut.Thickness = Math.Round(section.Thick ?? 0, 4);
+                iStrut.Leg = Math.Round(section.Leg ?? 0, 4);
 
                 mark.AxialStruts.Add(iStrut);
             }
@@ -713,14 +713,14 @@ namespace BimLibrary.IXVEREN
 
                 if (seat.End == End.Left)
                 {
-                    seat.PitchRate = (Single)(dbMark.SeatPitchRateL ?? 0);
+                    seat.PitchRate = dbMark.SeatPitchRateL ?? 0;
                     // The left pitch is negative when its condition is "F"; the right pitch is
                     // negative when its condition is "N".
                     seat.PitchRate *= (dbMark.SeatPitchCondL == "F" ? -1.0 : 1.0);
                 }
                 else
                 {
-                    seat.PitchRate = (Single)(dbMark.SeatPitchRateR ?? 0);
+                    seat.PitchRate = dbMark.SeatPitchRateR ?? 0;
                     seat.PitchRate *= (dbMark.SeatPitchCondR == "N" ? -1.0 : 1.0);
                 }
 
@@ -779,8 +779,8 @@ namespace BimLibrary.IXVEREN
             foreach (var param in gPlates)
             {
                 var gp = new GussetPlate();
-                gp.Length = (Single)(param.GHMin ?? 0);
-                gp.Width = (Single)(param.GVMin ?? 0);
+                gp.Length = param.GHMin ?? 0;
+                gp.Width = param.GVMin ?? 0;
                 gp.Location = (param.Location ?? 0) * 12.0;
                 gp.Chord = param.Chord == "TC" ? Chord.Top : Chord.Bottom;
                 gp.IsDoubleSkewed = param.DoubleSkew ?? false;
@@ -941,7 +941,7 @@ namespace BimLibrary.IXVEREN
                 var splice = new FieldSplice
                 {
                     Designation = soJoist.FieldSpliceDesignation ?? String.Empty,
-                    Location = (Double)(soJoist.FieldSpliceLocation.Value * 12.0),
+                    Location = soJoist.FieldSpliceLocation.Value * 12.0,
                 };
 
                 LoadSplicePlates(mark, splice, plantId);
