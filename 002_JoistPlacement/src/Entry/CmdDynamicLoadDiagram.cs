@@ -322,7 +322,7 @@ namespace JoistPlacement.Entry
                             }
 
                             // modifiable load types and tags
-                            Family loadFamily;
+                            Family pointTagFamily;
                             FamilySymbol component_fs;
                             FamilySymbol tag_fs;
                             Dictionary<string, FamilySymbol> pointTagTypes;
@@ -340,7 +340,7 @@ namespace JoistPlacement.Entry
                             string tagName = "Jalnera PointTag";
                             tag_fs = clsGlobals.LoadAnyTag(doc, tagName, 1);
                             if (!tag_fs.IsActive) { tag_fs.Activate(); doc.Regenerate(); }
-                            loadFamily = tag_fs.Family;
+                            pointTagFamily = tag_fs.Family;
                             FamilySymbol pt1 = null;
                             FamilySymbol pt2 = null;
                             FamilySymbol pt3 = null;
@@ -348,7 +348,7 @@ namespace JoistPlacement.Entry
                             FamilySymbol pt5 = null;
                             // Tag types are matched by exact, case-sensitive type name. A missing
                             // one stays null, and the activation loop below then throws.
-                            foreach (ElementId id in loadFamily.GetFamilySymbolIds())
+                            foreach (ElementId id in pointTagFamily.GetFamilySymbolIds())
                             {
                                 FamilySymbol fs = doc.GetElement(id) as FamilySymbol;
                                 string fs_name = fs.Name;
@@ -457,7 +457,7 @@ namespace JoistPlacement.Entry
 
                             // load types, goes with detail components
                             bool placedSomething = false;
-                            bool placedAll = false;
+                            bool skippedSome = false;
                             double max_pointLoad = 0.0;
                             double max_lineLoadSum = 0.0;
 
@@ -493,7 +493,7 @@ namespace JoistPlacement.Entry
                             // This shared factor multiplies the four uniform loads in
                             // AddJoistLoads and enters every scale formula and heightModifier.
                             // Changing it changes drawn heights in every scale mode.
-                            double DEPTH = 14.593864263999999;
+                            double conversion = 14.593864263999999;
 
                             // The first pass reads loads for every joist before any Scale is set.
                             // That way the maxima across the whole set are known when the symbols
@@ -501,7 +501,7 @@ namespace JoistPlacement.Entry
                             foreach (clsJoist j in joists)
                             {
                                 FamilyInstance f = j.FamInst;
-                                AddJoistLoads(f, DEPTH, ref pointLoads, ref lineLoads, ref pointDistances,
+                                AddJoistLoads(f, conversion, ref pointLoads, ref lineLoads, ref pointDistances,
                                     ref lineDistances, ref loadLengths, ref max_pointLoad, ref max_lineLoadSum,
                                     AppMain.Settings.ActiveDoc.ActiveView.Scale, scaleOption, loadHeight);
                             }
@@ -517,13 +517,13 @@ namespace JoistPlacement.Entry
                                 // otherwise the family's current Scale stays.
                                 if (scaleOption == 0)
                                 {
-                                    AutoScaleLineLoad(component_fs, max_lineLoadSum, DEPTH);
-                                    AutoScalePointLoad(loadFS, max_pointLoad, DEPTH);
+                                    AutoScaleLineLoad(component_fs, max_lineLoadSum, conversion);
+                                    AutoScalePointLoad(loadFS, max_pointLoad, conversion);
                                 }
                                 else if (scaleOption == 1)
                                 {
-                                    AutoScaleLineLoad(component_fs, max_lineLoadSum, DEPTH);
-                                    AutoScalePointLoad(loadFS, max_pointLoad, DEPTH);
+                                    AutoScaleLineLoad(component_fs, max_lineLoadSum, conversion);
+                                    AutoScalePointLoad(loadFS, max_pointLoad, conversion);
                                 }
                                 else if (manualScale == true)
                                 {
@@ -542,9 +542,9 @@ namespace JoistPlacement.Entry
                                 // Scale just applied to the line load type. Example: Scale 0.7005
                                 // gives 0.7005 / 14.5939 ≈ 0.048, so a value of 31.25 draws 1.5 ft
                                 // tall.
-                                double heightModifier = scaleValue / DEPTH;
+                                double heightModifier = scaleValue / conversion;
 
-                                LocationCurve lc = joist.Location as LocationCurve;
+                                LocationCurve lc = ((Element)joist).Location as LocationCurve;
                                 // Only straight location lines get loads; a curved joist is
                                 // skipped.
                                 Line l = lc.Curve as Line;
@@ -680,7 +680,7 @@ namespace JoistPlacement.Entry
                                                 {
                                                     // This flag is set only when a line load was too
                                                     // small to draw, and it drives the warning below.
-                                                    placedAll = true;
+                                                    skippedSome = true;
                                                 }
                                                 beams.Add(ll_symb_fi);
                                             }
@@ -783,7 +783,7 @@ namespace JoistPlacement.Entry
                                     _taskDialog.Show();
                                 }
                             }
-                            if (placedAll == true)
+                            if (skippedSome == true)
                             {
                                 using (var _taskDialog = new TaskDialog("Warning"))
                                 {
@@ -848,22 +848,22 @@ namespace JoistPlacement.Entry
             FamilyInstance fi = null;
             XYZ f = null;
             XYZ g = null;
-            double joistScale = clsGlobals.GetValueDouble(component_fs.LookupParameter("Scale"));
+            double loadScale = clsGlobals.GetValueDouble(component_fs.LookupParameter("Scale"));
             double viewScale = AppMain.Settings.ActiveDoc.ActiveView.Scale;
             // A zero end is raised to the one-pixel minimum, so a drift that tapers to zero still
             // draws a thin tail. Example: view scale 96 and Scale 0.5 give a minimum of 96 / 256 =
             // 0.375.
             if (loadEnd1 == 0)
             {
-                loadEnd1 = viewScale / (512 * joistScale);
+                loadEnd1 = viewScale / (512 * loadScale);
             }
             if (loadEnd2 == 0)
             {
-                loadEnd2 = viewScale / (512 * joistScale);
+                loadEnd2 = viewScale / (512 * loadScale);
             }
             // When both ends are below the minimum, nothing is drawn and false is returned. The
             // caller then raises the "some loads may be missing" warning.
-            if (loadEnd1 < viewScale / (joistScale * 512) && loadEnd2 < viewScale / (joistScale * 512))
+            if (loadEnd1 < viewScale / (loadScale * 512) && loadEnd2 < viewScale / (loadScale * 512))
             {
                 // we have components less than a pixel, don't print them
                 symbol_fi = null;
@@ -1142,7 +1142,7 @@ namespace JoistPlacement.Entry
         {
             FamilyInstance fi = null;
 
-            double joistScale = clsGlobals.GetValueDouble(component_fs.LookupParameter("Scale"));
+            double loadScale = clsGlobals.GetValueDouble(component_fs.LookupParameter("Scale"));
             double viewScale = AppMain.Settings.ActiveDoc.ActiveView.Scale;
 
             XYZ d = GetLoadPlacementPoint(joistLine, startDistance, bearingDepth, zOffset);
@@ -1287,13 +1287,13 @@ namespace JoistPlacement.Entry
         internal static XYZ PointLoadTagPlacementPoint(XYZ LoadPlacementPoint, double load, FamilyInstance joist, FamilySymbol pointLoad_fs)
         {
             double viewScale = AppMain.Settings.ActiveDoc.ActiveView.Scale;
-            double joistScale = clsGlobals.GetValueDouble(pointLoad_fs.LookupParameter("Scale"));
+            double loadScale = clsGlobals.GetValueDouble(pointLoad_fs.LookupParameter("Scale"));
             // Example: view scale 96, load 2000 and Scale 23.35 give 1.008 + 46700 / 14593 ≈ 4.21
             // ft above the placement point.
-            double triangleHeight = load * joistScale / (viewScale * 650);
+            double triangleHeight = load * loadScale / (viewScale * 650);
             // scaling the offset height of the tag placment point in a similar to how line heights for line loads are found
             // and the 0.0105 inflates the placement point upwards.
-            double pointTagZOffsetScaled = (0.0105 * viewScale + load * joistScale / (14593.0));
+            double pointTagZOffsetScaled = (0.0105 * viewScale + load * loadScale / (14593.0));
 
             return new XYZ(LoadPlacementPoint.X, LoadPlacementPoint.Y, LoadPlacementPoint.Z + pointTagZOffsetScaled);
         }
@@ -1301,10 +1301,10 @@ namespace JoistPlacement.Entry
         internal static XYZ LineLoadTagPlacementPoint(XYZ LoadPlacementPoint, double load, FamilyInstance joist, FamilySymbol lineLoad_fs)
         {
             double viewScale = AppMain.Settings.ActiveDoc.ActiveView.Scale;
-            double joistScale = clsGlobals.GetValueDouble(lineLoad_fs.LookupParameter("Scale"));
+            double loadScale = clsGlobals.GetValueDouble(lineLoad_fs.LookupParameter("Scale"));
             // Example: view scale 96, load 31.25 and Scale 0.7005 give 0.768 + 21.89 / 14.5 ≈ 2.28
             // ft.
-            double lineTagZOffset = (0.008 * viewScale + load * joistScale / (14.5));
+            double lineTagZOffset = (0.008 * viewScale + load * loadScale / (14.5));
 
             return new XYZ(LoadPlacementPoint.X, LoadPlacementPoint.Y, LoadPlacementPoint.Z + lineTagZOffset);
         }
@@ -1445,7 +1445,7 @@ namespace JoistPlacement.Entry
             LocationCurve location_c = ((Element)joist).Location as LocationCurve;
             Line l_curve = location_c.Curve as Line;
             Line joistLine = l_curve;
-            XYZ minPoint = null;
+            XYZ p2 = null;
             if (joistLine.GetEndPoint(0).Z == joistLine.GetEndPoint(1).Z)
             {
                 AnalyticalModel analyticalModel = joist.GetAnalyticalModel();
@@ -1476,8 +1476,8 @@ namespace JoistPlacement.Entry
                     // end lines, 0.5 ft higher. The 0.5 subtracted below brings it back level with
                     // those ends.
                     XYZ p1 = new XYZ(pseudoEnds[0].GeometryCurve.GetEndPoint(0).X, pseudoEnds[0].GeometryCurve.GetEndPoint(0).Y, Math.Max(pseudoEnds[0].GeometryCurve.GetEndPoint(0).Z, pseudoEnds[0].GeometryCurve.GetEndPoint(1).Z) + 0.5);
-                    minPoint = new XYZ(pseudoEnds[1].GeometryCurve.GetEndPoint(0).X, pseudoEnds[1].GeometryCurve.GetEndPoint(0).Y, Math.Max(pseudoEnds[1].GeometryCurve.GetEndPoint(0).Z, pseudoEnds[1].GeometryCurve.GetEndPoint(1).Z) + 0.5);
-                    joistLine = Line.CreateBound(p1, minPoint);
+                    p2 = new XYZ(pseudoEnds[1].GeometryCurve.GetEndPoint(0).X, pseudoEnds[1].GeometryCurve.GetEndPoint(0).Y, Math.Max(pseudoEnds[1].GeometryCurve.GetEndPoint(0).Z, pseudoEnds[1].GeometryCurve.GetEndPoint(1).Z) + 0.5);
+                    joistLine = Line.CreateBound(p1, p2);
                 }
             }
 

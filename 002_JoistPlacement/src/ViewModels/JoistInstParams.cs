@@ -129,7 +129,7 @@ namespace JoistPlacement.ViewModels
             Loads = false;
 
              // Fallback seat depth in inches for LH and DLH when the profile has no Name key.
-             string stdDust = "5";
+             string seatDepthInches = "5";
 
             switch (series)
             {
@@ -160,16 +160,16 @@ namespace JoistPlacement.ViewModels
                     // name; see GetLHSeatDepth.
                     if (profile.ContainsKey("Name"))
                     {
-                        stdDust = GetLHSeatDepth(profile["Name"]);
+                        seatDepthInches = GetLHSeatDepth(profile["Name"]);
                     }
-                    End1.SeatDepth = End2.SeatDepth = "0' - " + stdDust + "\"";
+                    End1.SeatDepth = End2.SeatDepth = "0' - " + seatDepthInches + "\"";
                     break;
                 case "Jalnera DLH":
                     if (profile.ContainsKey("Name"))
                     {
-                        stdDust = GetLHSeatDepth(profile["Name"]);
+                        seatDepthInches = GetLHSeatDepth(profile["Name"]);
                     }
-                    End1.SeatDepth = End2.SeatDepth = "0' - " + stdDust + "\"";
+                    End1.SeatDepth = End2.SeatDepth = "0' - " + seatDepthInches + "\"";
                     break;
                 case "Jalnera CJ":
                     End1.SeatDepth = End2.SeatDepth = "0' - 5\"";
