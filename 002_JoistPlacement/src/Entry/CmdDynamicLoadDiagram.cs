@@ -544,7 +544,7 @@ namespace JoistPlacement.Entry
                                 // tall.
                                 double heightModifier = scaleValue / conversion;
 
-                                LocationCurve lc = ((Element)joist).Location as LocationCurve;
+                                LocationCurve lc = joist.Location as LocationCurve;
                                 // Only straight location lines get loads; a curved joist is
                                 // skipped.
                                 Line l = lc.Curve as Line;
@@ -829,7 +829,7 @@ namespace JoistPlacement.Entry
         {
             // Reset the Tag back to its original value
             ElementId ele_cat_id = new ElementId(BuiltInCategory.OST_StructuralFramingTags);
-            if (((ElementType)(AppMain.Settings.ActiveDoc.GetElement(defaultTagId) as FamilySymbol)).IsValidDefaultFamilyType(ele_cat_id))
+            if ((AppMain.Settings.ActiveDoc.GetElement(defaultTagId) as FamilySymbol).IsValidDefaultFamilyType(ele_cat_id))
             {
                 AppMain.Settings.ActiveDoc.SetDefaultFamilyTypeId(ele_cat_id, defaultTagId);
             }
@@ -1325,7 +1325,7 @@ namespace JoistPlacement.Entry
 
             ReferenceArray ra = new ReferenceArray();
 
-            LocationCurve location_c = ((Element)joist).Location as LocationCurve;
+            LocationCurve location_c = joist.Location as LocationCurve;
             Line joistLine = location_c.Curve as Line;
             // A flat joist is dimensioned from its analytical curve's end points, which is why
             // analytical beams are made visible earlier. The first curve supplies both references.
@@ -1442,7 +1442,7 @@ namespace JoistPlacement.Entry
 
             ReferenceArray ra = new ReferenceArray();
 
-            LocationCurve location_c = ((Element)joist).Location as LocationCurve;
+            LocationCurve location_c = joist.Location as LocationCurve;
             Line l_curve = location_c.Curve as Line;
             Line joistLine = l_curve;
             XYZ p2 = null;
@@ -1925,7 +1925,7 @@ namespace JoistPlacement.Entry
                     // A sloped joist's length is taken in plan, which matches
                     // GetLoadPlacementPoint measuring distances in plan. A curved location leaves
                     // the length at 0.
-                    lineLength = (double)Math.Sqrt(Math.Pow(point1.X - point2.X, 2) + Math.Pow(point1.Y - point2.Y, 2));
+                    lineLength = Math.Sqrt(Math.Pow(point1.X - point2.X, 2) + Math.Pow(point1.Y - point2.Y, 2));
                 }
             }
 
