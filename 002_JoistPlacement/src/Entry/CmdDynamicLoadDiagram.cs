@@ -987,9 +987,8 @@ namespace JoistPlacement.Entry
                 }
             }
 
-            bool success = true;
             symbol_fi = fi;
-            return success;
+            return true;
         }
 
 
@@ -1205,9 +1204,8 @@ namespace JoistPlacement.Entry
                 }
             }
 
-            bool success = true;
             symbol_fi = fi;
-            return success;
+            return true;
         }
 
         private void Scale(FamilySymbol fs, double scale)

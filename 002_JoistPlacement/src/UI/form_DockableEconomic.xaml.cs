@@ -180,15 +180,13 @@ namespace JoistPlacement.UI
                 {
                     // Only structural framing family instances located by a straight line are
                     // listed; curved members and point-based members are skipped.
-                    var results = new FilteredElementCollector(AppMain.Settings.ActiveDoc, AppMain.Settings.ActiveDoc.ActiveView.Id)
+                    joists = new FilteredElementCollector(AppMain.Settings.ActiveDoc, AppMain.Settings.ActiveDoc.ActiveView.Id)
                         .OfClass(typeof(FamilyInstance))
                         .OfCategory(BuiltInCategory.OST_StructuralFraming)
                         .Select(e => new {e, fs = e as FamilyInstance})
                         .Select(a => new {a, lc = a.fs.Location as LocationCurve})
                         .Where(a => a.lc != null && a.lc.Curve is Line)
                         .Select(x => x.a.fs);
-
-                    joists = results;
                 }
                 else
                 {
@@ -199,15 +197,13 @@ namespace JoistPlacement.UI
                     // selection stops here.
                     if (ActiveSelection.Count == 0) return;
 
-                    var results = new FilteredElementCollector(AppMain.Settings.ActiveDoc, ActiveSelection)
+                    joists = new FilteredElementCollector(AppMain.Settings.ActiveDoc, ActiveSelection)
                         .OfClass(typeof(FamilyInstance))
                         .OfCategory(BuiltInCategory.OST_StructuralFraming)
                         .Select(e => new { e, fs = e as FamilyInstance })
                         .Select(a => new { a, lc = a.fs.Location as LocationCurve })
                         .Where(a => a.lc != null && a.lc.Curve is Line)
                         .Select(x => x.a.fs);
-
-                    joists = results;
                 }
 
                 if (joists == null) return;

@@ -1275,8 +1275,7 @@ namespace JoistPlacement.UI
 			FenvenorJoist.End2.SeatDepth = clsUnitConversion.DisplayFormat(textBoxE1SeatDepth.Text);
 			FenvenorJoist.End2.Bolted = checkBoxE1Bolted.Checked;
 
-			string bc = FenvenorJoist.End1.BcExtension;
-			FenvenorJoist.End2.BcExtension = bc;
+			FenvenorJoist.End2.BcExtension = FenvenorJoist.End1.BcExtension;
 
 			UpdateJoistUi();
 		}
@@ -1290,8 +1289,7 @@ namespace JoistPlacement.UI
 			FenvenorJoist.End1.SeatDepth = clsUnitConversion.DisplayFormat(textBoxE2SeatDepth.Text);
 			FenvenorJoist.End1.Bolted = checkBoxE2Bolted.Checked;
 
-			string bc = FenvenorJoist.End2.BcExtension;
-			FenvenorJoist.End1.BcExtension = bc;
+			FenvenorJoist.End1.BcExtension = FenvenorJoist.End2.BcExtension;
 
 			UpdateJoistUi();
 		}

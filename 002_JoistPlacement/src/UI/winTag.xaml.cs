@@ -52,8 +52,7 @@ namespace JoistPlacement.UI
         }
         private bool Handle(CheckBox checkBox)
         {
-            bool x = (bool)checkBox.IsChecked;
-            return x;
+            return (bool)checkBox.IsChecked;
         }
 
         private void Button_tagAll_OnClick(object sender, RoutedEventArgs e)
