@@ -59,7 +59,7 @@ instance 102 symbol=21 line=30,0,20,30,10,20
 ";
 
         /// <summary>The factor the command scales uniform loads by.</summary>
-        private const double Depth = 14.593864263999999;
+        private const double Conversion = 14.593864263999999;
 
         private static UIApplication Open(string model, params int[] selected)
         {
@@ -172,8 +172,8 @@ instance 102 symbol=21 line=30,0,20,30,10,20
 
         /// <summary>The scale modes write the Scale of the line and point load types.</summary>
         [Theory]
-        [InlineData(false, true, false, "", 0.1 * 96 / 450, 4 * Depth)] // largest sum of uniform loads
-        [InlineData(false, false, true, "", 0.1 * Depth * 96 / 200, 4 * Depth)] // largest drift
+        [InlineData(false, true, false, "", 0.1 * 96 / 450, 4 * Conversion)] // largest sum of uniform loads
+        [InlineData(false, false, true, "", 0.1 * Conversion * 96 / 200, 4 * Conversion)] // largest drift
         [InlineData(true, false, false, "0.5", 0.5, 500)]
         [InlineData(false, false, false, "", 1, 1)] // the families' own
         public void ScaleModesSetTheLoadTypesScale(bool manualScale, bool autoScale, bool lineLoadHeight, string scaleLine, double lineScale, double pointScale)
