@@ -90,12 +90,12 @@ namespace JoistPlacement.Data
         /// </summary>
         public string GetRevitFamilyName(double jDepth, string jType, bool joistPrecon, bool asConceptual)
         {
-            bool m_doConceptual = joistPrecon;
+            bool preconfigured = joistPrecon;
             // asConceptual overrides joistPrecon and always matches entries whose preconfigured
             // value is "False".
             if (asConceptual)
             {
-                m_doConceptual = false;
+                preconfigured = false;
             }
             try
             {
@@ -107,7 +107,7 @@ namespace JoistPlacement.Data
                     return string.Empty;
 
                 var lstRevitJoists = revitjoist.Elements()
-                                               .Where(e => e.Attribute("type").Value.ToUpper() == jType.ToUpper() && (e.Attribute("preconfigured").Value.ToUpper() == m_doConceptual.ToString().ToUpper() || e.Attribute("preconfigured").Value.ToUpper() == "NA"))
+                                               .Where(e => e.Attribute("type").Value.ToUpper() == jType.ToUpper() && (e.Attribute("preconfigured").Value.ToUpper() == preconfigured.ToString().ToUpper() || e.Attribute("preconfigured").Value.ToUpper() == "NA"))
                                                .ToList();
                 // A single candidate is returned without checking its depth range.
                 if (lstRevitJoists.Count() == 1)

@@ -216,8 +216,8 @@ namespace JoistPlacement.Data
         public void SetSystemInstParams(List<ElementId> eids)
         {
             // Default bar joist family type (for tagging)
-            var parent = AppMain.Settings.ActiveDoc.GetDefaultFamilyTypeId(new ElementId(BuiltInCategory.OST_StructuralFramingTags));
-            var parentType = AppMain.Settings.ActiveDoc.GetElement(parent);
+            var defaultTagTypeId = AppMain.Settings.ActiveDoc.GetDefaultFamilyTypeId(new ElementId(BuiltInCategory.OST_StructuralFramingTags));
+            var parentType = AppMain.Settings.ActiveDoc.GetElement(defaultTagTypeId);
 
             // Evaluate the first selected FamilyInstance just once for calculation
             var firstEid = eids.First();
@@ -260,7 +260,7 @@ namespace JoistPlacement.Data
             if (_doTag)
             {
                 // Tags use the document's default structural framing tag type.
-                _joistops.TagJoistsSub(eids, parent);
+                _joistops.TagJoistsSub(eids, defaultTagTypeId);
             }
         }
     }

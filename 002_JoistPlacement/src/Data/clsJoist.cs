@@ -810,7 +810,7 @@ namespace JoistPlacement.Data
 					var seatLength1 = Convert.ToDouble(AppMain.Settings.CfgFile.GetDefaultSeatLength((SelectedSeries.Name)));
 					// End panel length, 1.733 times the joist depth, in feet. A 24-inch depth
 					// gives 41.592 inches, or 3.466 ft.
-					var depth = (JoistDepth * 1.733) / UnitsCalc;
+					var endPanelLength = (JoistDepth * 1.733) / UnitsCalc;
 
 					famInst.LookupParameter("TC_DepthOffset").SetValueParameter((1.0 / UnitsCalc));
 					famInst.LookupParameter("BC_DepthOffset").SetValueParameter((1.0 / UnitsCalc));
@@ -871,15 +871,15 @@ namespace JoistPlacement.Data
 						famInst.LookupParameter("E1_EndRod2Offset").SetValueParameter(1.0);
 						famInst.LookupParameter("E2_EndRod2Offset").SetValueParameter(1.0);
 
-						famInst.LookupParameter("E1_EndPanel").SetValueParameter(depth);
-						famInst.LookupParameter("E2_EndPanel").SetValueParameter(depth);
+						famInst.LookupParameter("E1_EndPanel").SetValueParameter(endPanelLength);
+						famInst.LookupParameter("E2_EndPanel").SetValueParameter(endPanelLength);
 
 						if (End1BcExtension.ToLower() == "no")
 						{
 							// With no BC extension, the BC offset is the end panel length less
 							// half a foot. Both values are already in feet, so 0.5 is not divided
 							// by UnitsCalc.
-							famInst.LookupParameter("End1 BC Offset").SetValueParameter(depth - 0.5);
+							famInst.LookupParameter("End1 BC Offset").SetValueParameter(endPanelLength - 0.5);
 						}
 						else if (End1.DoubleEndOfBc < 0)
 						{
@@ -892,7 +892,7 @@ namespace JoistPlacement.Data
 
 						if (End2BcExtension.ToLower() == "no")
 						{
-							famInst.LookupParameter("End2 BC Offset").SetValueParameter(depth - 0.5);
+							famInst.LookupParameter("End2 BC Offset").SetValueParameter(endPanelLength - 0.5);
 						}
 						else if (End2.DoubleEndOfBc < 0)
 						{
@@ -1217,11 +1217,11 @@ namespace JoistPlacement.Data
 		{
 			try
 			{
-				var seatLength1 = clsUnitConversion.CalculateDoubleLength(End1.BaseLength);
-				var seatLength2 = clsUnitConversion.CalculateDoubleLength(End2.BaseLength);
-				var end1 = clsUnitConversion.CalculateDoubleLength(End1.EndOfTc);
-				var end2 = clsUnitConversion.CalculateDoubleLength(End2.EndOfTc);
-				if (seatLength1 > end1)
+				var baseLength1 = clsUnitConversion.CalculateDoubleLength(End1.BaseLength);
+				var baseLength2 = clsUnitConversion.CalculateDoubleLength(End2.BaseLength);
+				var endOfTc1 = clsUnitConversion.CalculateDoubleLength(End1.EndOfTc);
+				var endOfTc2 = clsUnitConversion.CalculateDoubleLength(End2.EndOfTc);
+				if (baseLength1 > endOfTc1)
 				{
 					using (var td = new TaskDialog("Error"))
 					{
@@ -1232,7 +1232,7 @@ namespace JoistPlacement.Data
 					}
 					return false;
 				}
-				if (seatLength2 > end2)
+				if (baseLength2 > endOfTc2)
 				{
 					using (var td = new TaskDialog("Error"))
 					{
@@ -1395,7 +1395,7 @@ namespace JoistPlacement.Data
 				}
 			}
 
-			var tcWidth = clsGlobals.GetValueDouble(FamInst.LookupParameter("TC_Depth"));
+			var tcDepth = clsGlobals.GetValueDouble(FamInst.LookupParameter("TC_Depth"));
 			End1EndOfTc = clsGlobals.GetValueString(FamInst.LookupParameter("End1 TC Extension"));
 			End1BaseLength = clsGlobals.GetValueString(FamInst.LookupParameter("E1_BaseLength"));
 
@@ -1450,8 +1450,8 @@ namespace JoistPlacement.Data
 				{
 					// Adds TC_Depth back onto the stored seat depth, reversing the 2-inch
 					// subtraction in UpdateParameters.
-					End1SeatDepth = clsUnitConversion.DisplayFormat(((clsGlobals.GetValueDouble(FamInst.LookupParameter("End1 Seat Depth")) + tcWidth) * UnitsCalc).ToString());
-					End2SeatDepth = clsUnitConversion.DisplayFormat(((clsGlobals.GetValueDouble(FamInst.LookupParameter("End2 Seat Depth")) + tcWidth) * UnitsCalc).ToString());
+					End1SeatDepth = clsUnitConversion.DisplayFormat(((clsGlobals.GetValueDouble(FamInst.LookupParameter("End1 Seat Depth")) + tcDepth) * UnitsCalc).ToString());
+					End2SeatDepth = clsUnitConversion.DisplayFormat(((clsGlobals.GetValueDouble(FamInst.LookupParameter("End2 Seat Depth")) + tcDepth) * UnitsCalc).ToString());
 				}
 			}
 

@@ -50,11 +50,11 @@ namespace JoistPlacement.Data
                 FilteredElementCollector collector = new FilteredElementCollector(_doc)
                     .OfCategory( BuiltInCategory.OST_StructuralFraming)
                     .WhereElementIsElementType();
-                var typeIDs = collector.Select(e => new { e, fs = e as FamilySymbol })
+                var familySymbols = collector.Select(e => new { e, fs = e as FamilySymbol })
                     .Where(a => string.Equals(a.fs.Family.Name, FamilyName, StringComparison.CurrentCultureIgnoreCase))
                     .Select(a =>  a.fs);
                 // Any family type of the named family counts as loaded. The first one is returned.
-                if (typeIDs.Any()) return typeIDs.FirstOrDefault();
+                if (familySymbols.Any()) return familySymbols.FirstOrDefault();
                 using (Transaction t = new Transaction(_doc))
                 {
                     if (t.Start("Load Family") == TransactionStatus.Started)
@@ -112,18 +112,18 @@ namespace JoistPlacement.Data
                 FilteredElementCollector collector = new FilteredElementCollector(_doc)
                     .OfCategory(BuiltInCategory.OST_StructuralFraming)
                     .WhereElementIsElementType();
-                var typeIDs = collector.Select(e => new { e, fs = e as FamilySymbol })
+                var familySymbols = collector.Select(e => new { e, fs = e as FamilySymbol })
                     .Where(a => a.fs.Family.Name.ToLower() == FamilyName.ToLower())
                     .Select(a => a.fs);
 
                 // A blank profile name returns the family's first type. A null ProfileName throws
                 // here and is reported by the catch.
-                if (string.IsNullOrEmpty(ProfileName.Trim()) && typeIDs.Any())
-                    return typeIDs.FirstOrDefault();
+                if (string.IsNullOrEmpty(ProfileName.Trim()) && familySymbols.Any())
+                    return familySymbols.FirstOrDefault();
 
                 // After this loop fs_temp holds the last type of the family. That type is the
                 // template copied when no type matches ProfileName.
-                foreach (FamilySymbol fs in typeIDs)
+                foreach (FamilySymbol fs in familySymbols)
                 {
                     fs_temp = fs;
                     if (string.Equals(fs.Name.Trim(), ProfileName.Trim(), StringComparison.CurrentCultureIgnoreCase))
@@ -732,7 +732,7 @@ namespace JoistPlacement.Data
         {
             // Read before the tag family is loaded, so ResetTagType can restore this as the
             // document's default framing tag type.
-            ElementId elementId = _doc.GetDefaultFamilyTypeId(new ElementId(BuiltInCategory.OST_StructuralFramingTags));
+            ElementId defaultTagId = _doc.GetDefaultFamilyTypeId(new ElementId(BuiltInCategory.OST_StructuralFramingTags));
             using (Transaction t = new Transaction(_doc))
             {
                 if (t.Start("Loading Tag Family") == TransactionStatus.Started)
@@ -773,7 +773,7 @@ namespace JoistPlacement.Data
                 {
                     try
                     {
-                        TagJoistsSub(_newJoistIds, elementId);
+                        TagJoistsSub(_newJoistIds, defaultTagId);
                         t1.Commit();
                     }
                     catch (Exception ex)

@@ -187,8 +187,8 @@ namespace JoistPlacement.Data
                     // Joins the type mark and the instance comment, so "J1" and "A" give "J1-A". A
                     // null comment leaves "J1-".
                     string markType = fm.get_Parameter(BuiltInParameter.ALL_MODEL_TYPE_MARK).AsString();
-                    string jobNum = _fi.get_Parameter(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS).AsString();
-                    _mark = markType + "-" + jobNum;
+                    string comment = _fi.get_Parameter(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS).AsString();
+                    _mark = markType + "-" + comment;
                 }
             }
             catch (Exception ex) { Logger.WriteLine(clsGlobals.GetCurrentMethod(), ex); }

@@ -576,7 +576,7 @@ namespace JoistPlacement.Data
 
         private DefinitionFile SetSharedParameterFile()
         {
-            string saveParameterFilePath = string.Empty;
+            string addinParameterFilePath = string.Empty;
 
             try
             {
@@ -584,16 +584,16 @@ namespace JoistPlacement.Data
                 if (!String.IsNullOrEmpty(_doc.PathName))
                 {
                     //Create and/or Open File
-                    saveParameterFilePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Content", "Jalnera NuBIM Parameters.txt");
+                    addinParameterFilePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Content", "Jalnera NuBIM Parameters.txt");
                     // A missing file is created empty so that OpenSharedParameterFile has a file
                     // to open.
-                    if (!File.Exists(saveParameterFilePath))
-                        File.Create(saveParameterFilePath).Close();
+                    if (!File.Exists(addinParameterFilePath))
+                        File.Create(addinParameterFilePath).Close();
 
                     // This leaves the application pointed at the add-in's file.
                     // GetProjectInfoPreconfigStatus and CreateSharedParameter restore the user's
                     // path afterwards.
-                    _app.SharedParametersFilename = saveParameterFilePath;
+                    _app.SharedParametersFilename = addinParameterFilePath;
                     return _app.OpenSharedParameterFile();
                 }
             }

@@ -514,7 +514,7 @@ namespace JoistPlacement.Utility
             // all angles are in radians.
             double extTC = GetValueDouble(x.LookupParameter("End" + end + " TC Extension"));
             double bcx = GetValueDouble(x.LookupParameter("End" + end + " BCX"));
-            double seatlen = GetValueDouble(x.LookupParameter("End" + end + " Seat Depth"));
+            double seatDepth = GetValueDouble(x.LookupParameter("End" + end + " Seat Depth"));
             double offset = GetValueDouble(x.LookupParameter("End" + end + " Offset"));
             double plusZ = GetValueDouble(x.LookupParameter("Bearing Depth"));
 
@@ -578,21 +578,21 @@ namespace JoistPlacement.Utility
                     else
                         dirSign_z1 = Math.Sin(angle);
                 }
-                var sn_a1 = GetValueDouble(x.LookupParameter("Angle A1"));
+                var angleA1 = GetValueDouble(x.LookupParameter("Angle A1"));
                 // If the sine of Angle A1 is within 2% of the line's Z slope, the slope is treated
                 // as level. For a level line the ratio is infinite or NaN, so this test fails and
                 // the sign branches below are used instead.
-                if (Math.Abs(Math.Sin(sn_a1) / dirSign_z) > 0.98 && Math.Abs(Math.Sin(sn_a1) / dirSign_z) < 1.02)
+                if (Math.Abs(Math.Sin(angleA1) / dirSign_z) > 0.98 && Math.Abs(Math.Sin(angleA1) / dirSign_z) < 1.02)
                 {
                     dirSign_z = 0;
                 }
                 else if (dirSign_z > 0)
                 {
-                    dirSign_z = Math.Abs(Math.Sin(sn_a1) - dirSign_z);
+                    dirSign_z = Math.Abs(Math.Sin(angleA1) - dirSign_z);
                 }
                 else
                 {
-                    dirSign_z = -1 * Math.Abs(Math.Sin(sn_a1) - dirSign_z);
+                    dirSign_z = -1 * Math.Abs(Math.Sin(angleA1) - dirSign_z);
                 }
             }
             else if (x.Name.ToLower().Contains("arch") || x.Name.ToLower().Contains("scr"))
@@ -674,8 +674,8 @@ namespace JoistPlacement.Utility
             }
             else if (param == "seat")
             {
-                plusHoriz = -1 * (offset + 0.5 * seatlen);
-                plusHoriz1 = -1 * (offset + 0.5 * seatlen);
+                plusHoriz = -1 * (offset + 0.5 * seatDepth);
+                plusHoriz1 = -1 * (offset + 0.5 * seatDepth);
                 pw = -0.0625 * scale;
                 if (head == 1 || head == 2)
                 {
@@ -802,12 +802,12 @@ namespace JoistPlacement.Utility
                 {
                     if (e.Category.Id.IntegerValue == (int)BuiltInCategory.OST_Walls)
                     {
-                        var wAll = e as Wall;
-                        if (wAll != null)
+                        var wall = e as Wall;
+                        if (wall != null)
                         {
-                            var wallBaseLevel = doc.GetElement(wAll.LevelId) as Level;
+                            var wallBaseLevel = doc.GetElement(wall.LevelId) as Level;
                             var wallBaseZ = wallBaseLevel != null ? wallBaseLevel.Elevation : 0;
-                            return wallBaseZ + GetValueDouble(wAll.get_Parameter(BuiltInParameter.WALL_BASE_OFFSET)) + GetValueDouble(wAll.get_Parameter(BuiltInParameter.WALL_USER_HEIGHT_PARAM));
+                            return wallBaseZ + GetValueDouble(wall.get_Parameter(BuiltInParameter.WALL_BASE_OFFSET)) + GetValueDouble(wall.get_Parameter(BuiltInParameter.WALL_USER_HEIGHT_PARAM));
                         }
                     }
                     else if (e.Category.Id.IntegerValue == (int)BuiltInCategory.OST_StructuralColumns)
@@ -904,22 +904,22 @@ namespace JoistPlacement.Utility
             Element returnE = null;
             try
             {
-                var idd = new FilteredElementCollector(doc)
+                var framingIds = new FilteredElementCollector(doc)
                     .WhereElementIsNotElementType()
                     .OfCategory(BuiltInCategory.OST_StructuralFraming)
                     .Select(e => e.Id);
-                var idd2 = new FilteredElementCollector(doc)
+                var columnIds = new FilteredElementCollector(doc)
                     .WhereElementIsNotElementType()
                     .OfCategory(BuiltInCategory.OST_StructuralColumns)
                     .Select(e => e.Id);
-                var idd3 = new FilteredElementCollector(doc)
+                var wallIds = new FilteredElementCollector(doc)
                     .WhereElementIsNotElementType()
                     .OfCategory(BuiltInCategory.OST_Walls)
                     .Select(e => e.Id);
                 var idsValues = new List<ElementId>();
-                if (idd != null) { try { idsValues.AddRange(idd.ToList()); } catch { } }
-                if (idd2 != null) { try { idsValues.AddRange(idd2.ToList()); } catch { } }
-                if (idd3 != null) { try { idsValues.AddRange(idd3.ToList()); } catch { } }
+                if (framingIds != null) { try { idsValues.AddRange(framingIds.ToList()); } catch { } }
+                if (columnIds != null) { try { idsValues.AddRange(columnIds.ToList()); } catch { } }
+                if (wallIds != null) { try { idsValues.AddRange(wallIds.ToList()); } catch { } }
                 // Only framing, columns and walls can be hit, and Revit requires a 3D view for the
                 // intersector. The closest hit by proximity wins, after skipping any reference on
                 // the joist.
