@@ -325,7 +325,7 @@ namespace JoistPlacement.Data
                         var loc = fi.Location as LocationCurve;
                         if (loc == null || !(loc.Curve is Line)) continue;
 
-                        JoistsSelected.Add((e as FamilyInstance));
+                        JoistsSelected.Add(fi);
                     }
                     catch (Exception ex) { Logger.WriteLine(clsGlobals.GetCurrentMethod(), ex); }
                 }

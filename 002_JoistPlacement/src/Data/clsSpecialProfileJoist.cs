@@ -440,8 +440,7 @@ namespace JoistPlacement.Data
                                     p1 = new XYZ(joist1x, joist1y, j1ht);
                                     p2 = new XYZ(joist2x, joist2y, j2ht);
 
-                                    var cnew = Line.CreateBound(p1, p2) as Curve;
-                                    lc.Curve = cnew;
+                                    lc.Curve = Line.CreateBound(p1, p2);
                                 }
 
                                 yspan = Math.Abs(j1ht - j2ht);
