@@ -45,7 +45,7 @@ namespace Autodesk.Revit.DB
 
         /// <summary>The class or any class derived from it.</summary>
         public FilteredElementCollector OfClass(Type type) => Where(type.IsInstanceOfType);
-        public FilteredElementCollector OfCategory(BuiltInCategory category) => Where(e => e.Cat == category && !(e is Family));
+        public FilteredElementCollector OfCategory(BuiltInCategory category) => Where(e => e.Cat == category);
         public FilteredElementCollector WhereElementIsElementType() => Where(e => e is ElementType);
         public FilteredElementCollector WhereElementIsNotElementType() => Where(e => !(e is ElementType));
 

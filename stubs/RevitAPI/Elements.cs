@@ -22,7 +22,7 @@ namespace Autodesk.Revit.DB
         internal List<Parameter> Params = new List<Parameter>();
         private bool _pinned;
 
-        public Category Category => Cat == null || this is Family ? null : Doc.Settings.Categories.get_Item(Cat.Value);
+        public Category Category => Cat == null ? null : Doc.Settings.Categories.get_Item(Cat.Value);
         public Document Document => Doc;
         public ElementId Id => new ElementId(IdValue);
         public ElementId LevelId => new ElementId(LevelIdValue);
@@ -186,8 +186,9 @@ namespace Autodesk.Revit.DB
         internal List<Parameter> TypeDefs = new List<Parameter>();
         /// <summary>The family's own lines (its symbol geometry).</summary>
         internal List<Curve> Geometry = new List<Curve>();
-        /// <summary>A family has no category of its own; this is the category of its types.</summary>
-        public Category FamilyCategory => Cat == null ? null : Doc.Settings.Categories.get_Item(Cat.Value);
+        /// <summary>A family has no category of its own (Cat stays null); this is the category of its types.</summary>
+        internal BuiltInCategory? FamilyCat;
+        public Category FamilyCategory => FamilyCat == null ? null : Doc.Settings.Categories.get_Item(FamilyCat.Value);
 
         public ISet<ElementId> GetFamilySymbolIds() =>
             new HashSet<ElementId>(Doc.Elements.OfType<FamilySymbol>().Where(s => s.FamilyValue == this).Select(s => s.Id));

@@ -122,7 +122,7 @@ namespace Autodesk.Revit.DB
                             break;
                         case "family":
                             if (familyFile) name = Path.GetFileNameWithoutExtension(path);
-                            family = Add(new Family { Cat = Enum<BuiltInCategory>(Opt("category").StartsWith("OST_") ? Opt("category") : "OST_" + Opt("category")) });
+                            family = Add(new Family { FamilyCat = Enum<BuiltInCategory>(Opt("category").StartsWith("OST_") ? Opt("category") : "OST_" + Opt("category")) });
                             current = family;
                             break;
                         case "instparam":
@@ -133,7 +133,7 @@ namespace Autodesk.Revit.DB
                             Family().Geometry.Add(LineOf(t[k].Text));
                             break;
                         case "symbol":
-                            var symbol = new FamilySymbol { FamilyValue = Family(), Cat = family.Cat };
+                            var symbol = new FamilySymbol { FamilyValue = Family(), Cat = family.FamilyCat };
                             symbol.AddMissing(family.TypeDefs);
                             symbol.AddMissing(new[] { "Type Mark", "Manufacturer", "Model", "Description" }.Select(p => new Parameter(p, ParameterType.Text)));
                             current = Add(symbol);
