@@ -1394,6 +1394,9 @@ namespace JoistPlacement.Data
 					break;
 				}
 			}
+			// A description that names no series takes the first, as LoadSavedSettings does.
+			if (SelectedSeries == null)
+				SelectedSeries = Series.FirstOrDefault();
 
 			var tcDepth = clsGlobals.GetValueDouble(FamInst.LookupParameter("TC_Depth"));
 			End1EndOfTc = clsGlobals.GetValueString(FamInst.LookupParameter("End1 TC Extension"));
@@ -1540,8 +1543,8 @@ namespace JoistPlacement.Data
 			}
 		}
 		/// <summary>
-		/// Reads total and live load from names like "18K300/200". For a special joist, the live
-		/// load ends where "SP" begins.
+		/// Reads total and live load from names like "18K300/200" or "28LH300/200": startIndex is the
+		/// last series letter. For a special joist, the live load ends where "SP" begins.
 		/// </summary>
 		private void GetNonCjeLoadData(string name)
 		{
@@ -1549,9 +1552,9 @@ namespace JoistPlacement.Data
 			if (SelectedSeries.Name.ToUpper() == "K SERIES")
 				startIndex = name.IndexOf("K", StringComparison.Ordinal);
 			if (SelectedSeries.Name.ToUpper() == "LH SERIES")
-				startIndex = name.IndexOf("LH", StringComparison.Ordinal);
+				startIndex = name.IndexOf("LH", StringComparison.Ordinal) + 1;
 			if (SelectedSeries.Name.ToUpper() == "DLH SERIES")
-				startIndex = name.IndexOf("DLH", StringComparison.Ordinal);
+				startIndex = name.IndexOf("DLH", StringComparison.Ordinal) + 2;
 			var postIndex1 = name.IndexOf("/", StringComparison.Ordinal);
 			var postIndex2 = name.Length;
 			if (SpecialJoist)

@@ -223,6 +223,23 @@ param ""PreConfigured_Checked"" YesNo Yes
         }
 
         /// <summary>
+        /// A selected joist is read back with the loads its type name carries after the series
+        /// letters; a type whose description names no series is read as the first series.
+        /// </summary>
+        [Theory]
+        [InlineData("LH Series", "28LH300/200")]
+        [InlineData("DLH Series", "52DLH300/200")]
+        [InlineData("Steel Joist", "18K300/200")]
+        public void ReadsTheSelectedJoistsLoadsFromItsTypeName(string description, string type)
+        {
+            Open(Model.Replace("K Series", description).Replace("18K4", type), 100);
+
+            var joist = new clsJoist(AppMain.Settings.JoistsSelected.Single());
+
+            Assert.Equal((300.0, 200.0), (joist.TotalLoading, joist.TotalLiveLoading));
+        }
+
+        /// <summary>
         /// The dialog's choice is saved as FenvenorJoistSettings.json, even when nothing is placed,
         /// and the next dialog's joist is read back from it.
         /// </summary>
