@@ -971,8 +971,9 @@ namespace JoistPlacement.Data
 			if (end2Bcx == "None")
 				_bimLibrary.JoistData.End2.BCXFromRef = 6;
 
-			// Conceptual joists skip web configuration, so CfgError keeps whatever value it
-			// already had.
+			// CfgError holds only this calculation's failure, so it is cleared first. Conceptual
+			// joists skip web configuration and leave it clear.
+			CfgError = PanelConfiguration.ConfigError.None;
 			if (PanelModelKind == EnumJoistPanel.Conceptual)
 				return true;
 

@@ -185,6 +185,23 @@ param ""PreConfigured_Checked"" YesNo Yes
         }
 
         /// <summary>
+        /// After a girder no configuration fits is refused, the dialog's next placement is made a
+        /// conceptual joist and still gets its depth written.
+        /// </summary>
+        [Fact]
+        public void AfterARefusedCalculationTheNextGirderGetsItsDepth()
+        {
+            var doc = Open(Model);
+            var girder = FormJoist("Joist Girder", "24G", EnumJoistPanel.ConceptualPanel);
+            girder.SelectedGirderSeries = "G";
+            girder.GirderPanels = 40;
+
+            Assert.Equal("", Insert(girder, "0 -5 20 30 -5 20\n0 35 20 30 35 20\n\n"));
+
+            Assert.Equal(2.0, Value(Placed(doc).Single(), "Depth"), 6);
+        }
+
+        /// <summary>
         /// A brace more than 10' below the joist is asked about: the first answer takes the brace
         /// (18'), the second keeps the placement height (30').
         /// </summary>
