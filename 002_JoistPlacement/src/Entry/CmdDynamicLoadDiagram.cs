@@ -560,6 +560,8 @@ namespace JoistPlacement.Entry
                                     Line joistLengthLine = null;
                                     zOffset = GetZOffset(joist);
                                     double ridgeHeight = GetRidgeHeight(joist);
+                                    // Each joist records and dimensions only its own end lines.
+                                    lines = new List<DetailCurve>();
                                     // A sloped joist gets two vertical detail lines, one at each
                                     // end, whose tops sit at the same elevation. Loads then rest
                                     // on a level line between them. Example: endpoint 0 at Z 10
@@ -585,9 +587,9 @@ namespace JoistPlacement.Entry
                                         // Every load component of this joist stores the UniqueIds
                                         // of the previous run's end lines in Curve1/Curve2. Those
                                         // lines are deleted before new ones are drawn, so reruns
-                                        // do not stack end lines. If a stored id no longer
-                                        // resolves, GetElement returns null, the .Id access
-                                        // throws, and the command ends with Failed.
+                                        // do not stack end lines. A stored id that no longer
+                                        // resolves (already deleted, or blank because the joist
+                                        // was level on that run) is skipped.
                                         if (detailComponents.Count > 0)
                                         {
                                             #region color 
@@ -595,10 +597,10 @@ namespace JoistPlacement.Entry
                                             string test = first.Key;
                                             curveFromEnd = clsGlobals.GetValueString(detailComponents[test].LookupParameter("Curve1"));
                                             curveFromStart = clsGlobals.GetValueString(detailComponents[test].LookupParameter("Curve2"));
-                                            ElementId curve1 = doc.GetElement(curveFromEnd).Id;
-                                            doc.Delete(curve1);
-                                            ElementId curve2 = doc.GetElement(curveFromStart).Id;
-                                            doc.Delete(curve2);
+                                            ElementId curve1 = doc.GetElement(curveFromEnd)?.Id;
+                                            if (curve1 != null) doc.Delete(curve1);
+                                            ElementId curve2 = doc.GetElement(curveFromStart)?.Id;
+                                            if (curve2 != null) doc.Delete(curve2);
                                             #endregion
                                         }
                                         // The 0.0105 × view scale gap trims each end line at both

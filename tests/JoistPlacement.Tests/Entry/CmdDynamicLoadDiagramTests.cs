@@ -153,6 +153,29 @@ instance 102 symbol=21 line=30,0,20,30,10,20
         }
 
         /// <summary>
+        /// Each sloped joist keeps two end lines of its own, which every rerun replaces, also when
+        /// the joist was level on the run before.
+        /// </summary>
+        [Fact]
+        public void EachSlopedJoistKeepsItsOwnTwoEndLinesOnRerun()
+        {
+            var uiApp = Open(Model);
+            var doc = uiApp.ActiveUIDocument.Document;
+            Assert.Equal(Result.Succeeded, Create(uiApp).Result);
+            using (var t = new Transaction(doc, "Slope joist 100"))
+            {
+                t.Start();
+                ((LocationCurve)doc.GetElement(new ElementId(100)).Location).Curve = Line.CreateBound(new XYZ(0, 0, 20), new XYZ(30, 0, 23));
+                t.Commit();
+            }
+
+            Assert.Equal(Result.Succeeded, Create(uiApp).Result);
+            Assert.Equal(Result.Succeeded, Create(uiApp).Result);
+
+            Assert.Equal(4, Count<DetailCurve>(doc));
+        }
+
+        /// <summary>
         /// Each uniform load is drawn under its own name: a joist carrying one load only gets that
         /// load's symbol and tag.
         /// </summary>
