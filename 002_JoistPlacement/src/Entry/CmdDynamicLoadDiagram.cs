@@ -1218,8 +1218,9 @@ namespace JoistPlacement.Entry
         private void AutoScaleLineLoad(FamilySymbol fs, double maxLineLoadSum, double Conversion)
         {
             double viewScale = AppMain.Settings.ActiveDoc.ActiveView.Scale;
-            // Example: view scale 96 and max sum 100 give 0.1 × 14.5939 × 96 / 100 ≈ 1.40. A max
-            // sum of 0 produces positive infinity, since double division does not throw.
+            // Example: view scale 96 and max sum 100 give 0.1 × 14.5939 × 96 / 100 ≈ 1.40. With a
+            // max sum of 0 there is nothing to size by, and the type keeps its Scale.
+            if (maxLineLoadSum == 0) return;
             double scale = 0.1 * Conversion * viewScale / maxLineLoadSum;
             clsGlobals.SetValueParameter(fs.LookupParameter("Scale"), scale);
         }
@@ -1228,7 +1229,8 @@ namespace JoistPlacement.Entry
         {
             // The load is expressed per 1000 and divided by the conversion factor before scaling.
             // Example: 5000 gives about 0.3426, and view scale 96 then gives 96 / (12 × 0.3426) ≈
-            // 23.35. A max of 0 gives infinity.
+            // 23.35. With a max of 0 there is nothing to size by, and the type keeps its Scale.
+            if (maxLoad == 0) return;
             maxLoad = maxLoad / 1000 / Conversion;
             double viewScale = AppMain.Settings.ActiveDoc.ActiveView.Scale;
             double scale = viewScale / (12 * maxLoad);

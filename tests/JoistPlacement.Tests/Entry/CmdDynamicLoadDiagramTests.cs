@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using JoistPlacement.Data;
@@ -199,9 +200,11 @@ instance 102 symbol=21 line=30,0,20,30,10,20
         [InlineData(false, false, true, "", 0.1 * Conversion * 96 / 200, 4 * Conversion)] // largest drift
         [InlineData(true, false, false, "0.5", 0.5, 500)]
         [InlineData(false, false, false, "", 1, 1)] // the families' own
-        public void ScaleModesSetTheLoadTypesScale(bool manualScale, bool autoScale, bool lineLoadHeight, string scaleLine, double lineScale, double pointScale)
+        [InlineData(false, true, false, "", 1, 1, true)] // nothing to size by: the families' own
+        public void ScaleModesSetTheLoadTypesScale(bool manualScale, bool autoScale, bool lineLoadHeight, string scaleLine, double lineScale, double pointScale,
+            bool driftOnly = false)
         {
-            var uiApp = Open(Model);
+            var uiApp = Open(driftOnly ? Regex.Replace(Model, "(?m)^param \"(Total Load|Live Load|JalneraPoint1_Load)\".*\n", "") : Model);
             var doc = uiApp.ActiveUIDocument.Document;
 
             var (result, _) = Create(uiApp, manualScale: manualScale, autoScale: autoScale, tag: false, dimension: false,
