@@ -60,13 +60,12 @@ namespace BimLibrary
         }
 
         /// <summary>
-        /// Only a moment brace moves Support2; a joist brace keeps its Support2 as it was.
+        /// Both supports move, whatever the brace type.
         /// </summary>
         public void Offset(Vector3d offsetVector)
         {
             Support1 = OffsetSupportPoint(Support1, offsetVector);
-            if (Type == BraceType.MomentBrace)
-                Support2 = OffsetSupportPoint(Support2, offsetVector);
+            Support2 = OffsetSupportPoint(Support2, offsetVector);
         }
 
         /// <summary>

@@ -43,8 +43,7 @@ namespace JoistPlacement.Tests.BimLibraryTests
             AssertAt(cross.Piece1.Support2.AtPoint, 160, 220, -14);
             AssertAt(cross.Piece2.Support1.AtPoint, 100, 220, -14);
             AssertAt(brace.Support1.AtPoint, 105, 205, 10);
-            // Only a moment brace moves its second support.
-            AssertAt(brace.Support2.AtPoint, 5, 5, 0);
+            AssertAt(brace.Support2.AtPoint, 105, 205, 10);
             AssertAt(strut.Support2.AtPoint, 102, 202, 12);
             AssertAt(support.EndPoint, 100, 800, -2);
             AssertAt(deck.Boundary[1], 460, 800, 10);
